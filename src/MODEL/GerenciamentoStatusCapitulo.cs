@@ -1,0 +1,37 @@
+using FormatterDevExpress.DAL;
+
+namespace FormatterDevExpress.MODEL
+{
+    /// <summary>
+    /// Creates or updates the chapter status row of the current session project.
+    /// </summary>
+    public static class GerenciamentoStatusCapitulo
+    {
+        public static void GerenciarStatusCapitulo(bool textoFormatado, bool figuraFormatado, bool tabelaFormatado)
+        {
+            StatusCapituloDal statusCapituloDal = new StatusCapituloDal();
+            StatusCapituloModel statusCapitulo = statusCapituloDal.BuscarListaStatusCapitulo().Find(s => s.IdProjeto == SessaoUsuario.Projeto.IdProjeto);
+            
+            // Stays 0 when the project has no status row yet.
+            long idStatusCapitulo = 0;
+            if (statusCapitulo != null)
+            {
+                idStatusCapitulo = statusCapitulo.IdStatusCapitulo;
+            }
+
+            StatusCapituloModel statusCapituloModel = new StatusCapituloModel() { IdStatusCapitulo = idStatusCapitulo, IdProjeto = SessaoUsuario.Projeto.IdProjeto, TextoFormatado = textoFormatado, FiguraFormatado = figuraFormatado, TabelaFormatado = tabelaFormatado };
+            StatusCapituloDal statusCapituloDalInsErt = new StatusCapituloDal();
+
+            // Whether to insert or update depends on the project's IdStatusCapitulo field, not on
+            // whether a row was found above.
+            if (SessaoUsuario.Projeto.IdStatusCapitulo == 0)
+            {
+                statusCapituloDalInsErt.InserirStatusCapitulo(statusCapituloModel);
+            }
+            else
+            {
+                statusCapituloDalInsErt.AtualizarStatusCapitulo(statusCapituloModel);
+            }
+        }
+    }
+}
