@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace FormatterDevExpress.MODEL
 {
-    public static class DebugSistema
+    public static partial class DebugSistema
     {
         /// <summary>
         /// Writes text to the trace listeners, tagged with the caller's class, method, file and
@@ -67,7 +67,7 @@ namespace FormatterDevExpress.MODEL
         /// Sends the error both to the trace output and to the NLog logger named "logfile", with
         /// the method name passed in by the caller.
         /// </summary>
-        public static void GravarLogErro(Exception exceptionArgument, string mehodoCausandoErro)
+        public static void GravarLogErro(this Exception exceptionArgument, string mehodoCausandoErro)
         {
             string caption = $"{exceptionArgument.Message} \r\n  {exceptionArgument.StackTrace}";
             DebugSistema.Caption($"\r\n{caption}\r\n");

@@ -10,7 +10,7 @@ namespace FormatterDevExpress.MODEL
     /// Static helpers for tracing method flow, dumping object properties and writing errors to the
     /// NLog log.
     /// </summary>
-    static public class DebugSistema
+    static public partial class DebugSistema
     {
         static public void DebugFluxoMetodo()
         {
@@ -82,13 +82,5 @@ namespace FormatterDevExpress.MODEL
         /// </summary>
         static public void ExibirMensagemConsole(this string mensagem) { }
         static public void ExibirErroConsole(this string erro) { }
-
-        static public void GravarLogErro(this Exception erro, string mensagem)
-        {
-            Logger logger = LogManager.GetCurrentClassLogger();
-            // The exception message is passed as the log message and the context text as its
-            // format argument.
-            logger.Error(erro.Message, mensagem);
-        }
     }
 }
