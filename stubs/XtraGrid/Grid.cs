@@ -18,7 +18,7 @@ namespace DevExpress.XtraGrid
         internal readonly DataGridView Grade = new DataGridView
         {
             Dock = DockStyle.Fill, AllowUserToAddRows = false, AllowUserToDeleteRows = false, RowHeadersVisible = false,
-            AutoGenerateColumns = false, MultiSelect = false, BackgroundColor = SystemColors.Window,
+            AutoGenerateColumns = false, MultiSelect = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill, BackgroundColor = SystemColors.Window,
         };
         object dataSource;
         BaseView mainView;
@@ -151,6 +151,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 grid = value;
                 var g = value.Grade;
                 g.CurrentCellDirtyStateChanged += (s, e) => { if (g.CurrentCell is DataGridViewCheckBoxCell) g.CommitEdit(DataGridViewDataErrorContexts.Commit); };
+                g.CellContentClick += (s, e) => { if (e.RowIndex >= 0 && g.CurrentCell is DataGridViewCheckBoxCell && g.IsCurrentCellInEditMode) g.EndEdit(); };
                 g.CellValueChanged += CelulaEditada;
                 g.CurrentCellChanged += (s, e) => Focar();
                 g.CellFormatting += Formatar;
@@ -213,7 +214,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 DataGridViewColumn dc = tipo == typeof(bool) ? new DataGridViewCheckBoxColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();
                 dc.HeaderText = c.Caption ?? c.FieldName;
                 dc.Name = c.FieldName;
-                dc.Width = c.Width;
+                dc.FillWeight = Math.Max(1, c.Width);
                 dc.ReadOnly = !OptionsBehavior.Editable || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly || p == null || p.IsReadOnly;
                 dc.Tag = c;
                 g.Columns.Add(dc);
