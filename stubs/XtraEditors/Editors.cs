@@ -42,6 +42,11 @@ namespace DevExpress.XtraEditors
         public override void DownButton() => Value = valor - 1;
         protected override void UpdateEditText() => Text = valor.ToString(CultureInfo.CurrentCulture);
         protected override void ValidateEditText() { }
+        protected override void OnLeave(EventArgs e)
+        {
+            base.OnLeave(e);
+            if (!decimal.TryParse(Text, NumberStyles.Number, CultureInfo.CurrentCulture, out _)) UpdateEditText();
+        }
         protected override void OnTextBoxTextChanged(object source, EventArgs e)
         {
             base.OnTextBoxTextChanged(source, e);
@@ -116,12 +121,14 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class PanelControl : Panel { }
+    public class PanelControl : Panel, ISupportInitialize { public void BeginInit() { } public void EndInit() { } }
 
-    public class GroupControl : GroupBox { }
+    public class GroupControl : GroupBox, ISupportInitialize { public void BeginInit() { } public void EndInit() { } }
 
-    public class SeparatorControl : Control
+    public class SeparatorControl : Control, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public new bool AutoSizeMode { get; set; }
         public Orientation LineOrientation { get; set; }
         protected override void OnPaint(PaintEventArgs e)

@@ -53,7 +53,7 @@ namespace DevExpress.XtraTab
 
     public class XtraTabControl : TabControl, System.ComponentModel.ISupportInitialize
     {
-        XtraTabPage anterior;
+        XtraTabPage anterior, pedida;
         bool arrumando;
         public event TabPageChangedEventHandler SelectedPageChanged;
         public new XtraTabPageCollection TabPages { get; }
@@ -63,13 +63,13 @@ namespace DevExpress.XtraTab
 
         public XtraTabControl() { TabPages = new XtraTabPageCollection(this); }
 
-        public XtraTabPage SelectedTabPage { get => SelectedTab as XtraTabPage; set => SelectedTab = value; }
+        public XtraTabPage SelectedTabPage { get => SelectedTab as XtraTabPage; set { pedida = value; if (base.TabPages.Contains(value)) SelectedTab = value; } }
 
         // Puts exactly the visible pages, in the order they were added, into the TabControl.
         internal void Arrumar()
         {
             arrumando = true;
-            var sel = SelectedTabPage;
+            var sel = pedida ?? SelectedTabPage;
             int pos = 0;
             foreach (var p in TabPages.Todas)
             {
@@ -78,7 +78,7 @@ namespace DevExpress.XtraTab
                 if (i < 0) base.TabPages.Insert(pos, p);
                 pos++;
             }
-            if (sel != null && sel.PageVisible) SelectedTab = sel;
+            if (sel != null && base.TabPages.Contains(sel)) SelectedTab = sel;
             arrumando = false;
             Avisar();
         }
@@ -86,7 +86,9 @@ namespace DevExpress.XtraTab
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             base.OnSelectedIndexChanged(e);
-            if (!arrumando) Avisar();
+            if (arrumando) return;
+            pedida = null;
+            Avisar();
         }
 
         void Avisar()
