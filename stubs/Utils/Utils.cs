@@ -12,28 +12,15 @@ namespace DevExpress.Utils
     {
         public bool UseFont { get; set; }
         public bool UseBackColor { get; set; }
-        public bool UseForeColor { get; set; }
-        public bool UseTextOptions { get; set; }
-        public bool UseBorderColor { get; set; }
     }
-
-    public class TextOptions
-    {
-        public HorzAlignment HAlignment { get; set; }
-        public WordWrap WordWrap { get; set; }
-    }
-
-    public enum WordWrap { Default, NoWrap, Wrap }
 
     public class AppearanceObject
     {
         public Color BackColor { get; set; }
         public Color BackColor2 { get; set; }
         public Color ForeColor { get; set; }
-        public Color BorderColor { get; set; }
         public Font Font { get; set; }
         public AppearanceOptions Options { get; } = new AppearanceOptions();
-        public TextOptions TextOptions { get; } = new TextOptions();
     }
 
     public class ToolTipItem

@@ -21,7 +21,6 @@ namespace DevExpress.XtraEditors
         {
             base.OnCreateControl();
             if (Appearance.Options.UseFont && Appearance.Font != null) Font = Appearance.Font;
-            if (Appearance.Options.UseForeColor) ForeColor = Appearance.ForeColor;
             if (Appearance.Options.UseBackColor) BackColor = Appearance.BackColor;
         }
     }

@@ -18,7 +18,7 @@ namespace DevExpress.XtraGrid
         internal readonly DataGridView Grade = new DataGridView
         {
             Dock = DockStyle.Fill, AllowUserToAddRows = false, AllowUserToDeleteRows = false, RowHeadersVisible = false,
-            AutoGenerateColumns = false, MultiSelect = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill, BackgroundColor = SystemColors.Window,
+            AutoGenerateColumns = false, MultiSelect = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill, SelectionMode = DataGridViewSelectionMode.FullRowSelect, BackgroundColor = SystemColors.Window,
         };
         object dataSource;
         BaseView mainView;
@@ -225,8 +225,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (g.Rows.Count > 0 && g.Columns.Count > 0)
                 g.CurrentCell = g.Rows[Math.Min(fr, g.Rows.Count - 1)].Cells[Math.Min(fc, g.Columns.Count - 1)];
             Focar();
-            var sel = Appearance.FocusedRow.BackColor;
-            if (!sel.IsEmpty) g.DefaultCellStyle.SelectionBackColor = sel;
         }
 
         internal void Colunas() { if (!montando && grid != null) Vincular(); }
@@ -273,6 +271,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (e.RowIndex < 0 || e.RowIndex >= linhas.Count) return;
             var zebra = e.RowIndex % 2 == 1 ? (OptionsView.EnableAppearanceOddRow ? Appearance.OddRow : null) : (OptionsView.EnableAppearanceEvenRow ? Appearance.EvenRow : null);
             if (zebra != null && !zebra.BackColor.IsEmpty) e.CellStyle.BackColor = zebra.BackColor;
+            if (!Appearance.FocusedRow.BackColor.IsEmpty) { e.CellStyle.SelectionBackColor = Appearance.FocusedRow.BackColor; e.CellStyle.SelectionForeColor = Color.Black; }
             if (RowCellStyle == null) return;
             var a = new RowCellStyleEventArgs(e.RowIndex, (GridColumn)grid.Grade.Columns[e.ColumnIndex].Tag, e.Value);
             RowCellStyle(this, a);

@@ -19,7 +19,7 @@ namespace DevExpress.XtraTab
         public TabPageChangedEventArgs(XtraTabPage prev, XtraTabPage page) { PrevPage = prev; Page = page; }
     }
 
-    public class PageAppearance { public AppearanceObject PageClient { get; } = new AppearanceObject(); public AppearanceObject Header { get; } = new AppearanceObject(); }
+    public class PageAppearance { public AppearanceObject PageClient { get; } = new AppearanceObject(); }
 
     public class XtraTabPage : TabPage
     {
