@@ -38,3 +38,6 @@ namespace FormatterDevExpress.DAL
         }
     }
 }
+
+// Imported by SumarioModel; the database is reached through the Dal classes above.
+namespace FormatterDevExpress.BD.Repository { }

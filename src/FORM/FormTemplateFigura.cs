@@ -34,7 +34,7 @@ namespace FormatterDevExpress.FORM
         {
             // Only the ABAIXO radio is tested, so any other state, including neither selected,
             // gives TITULO_FIGURA_ACIMA.
-            PosicaoTituloFigura = radioButtonTituloFiguraAbaixo.Checked ? EnumPosicaoTituloFigura.TITULO_FIGURA_ABAIXO : EnumPosicaoTituloFigura.TITULO_FIGURA_ACIMA;
+            PosicaoTituloFigura = radioButtonTituloFiguraAbaixo.Checked ? EnumPosicaoTituloFigura.TituloAbaixoFigura : EnumPosicaoTituloFigura.TituloAcimaFigura;
             Close();
         }
 

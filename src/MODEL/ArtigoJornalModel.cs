@@ -147,7 +147,7 @@ namespace FormatterDevExpress.MODEL
             }
             // The NENHUM value suppresses the supplement part. The enum name is written as it
             // stands, followed by its number.
-            if (!ManipulacaoString.StringNulaOuVazia(TipoComplemento.ToString()) && TipoComplemento !=  EnumTipoComplemento.NENHUM)
+            if (!ManipulacaoString.StringNulaOuVazia(TipoComplemento.ToString()) && TipoComplemento !=  EnumTipoComplemento.EscolhaUmTipoComplemento)
             {
                 sb.Append(Simbolos.Virgula);
                 sb.Append(Constantes.CaractereEmBranco);

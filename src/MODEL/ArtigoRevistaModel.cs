@@ -1,3 +1,4 @@
+using FormatterDevExpress.ENUM;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;

@@ -9,7 +9,7 @@ namespace FormatterDevExpress.MODEL
         /// e.g. "C:\P", 7, "Tese", CAPA gives "C:\P\7_Tese_CAPA.docx". The project name is used
         /// unchanged, so characters not allowed in paths reach the save call.
         /// </summary>
-        public static string ObterCaminhoCompletoArquivo(string diretorioArquivo, ComponenteDissertacao componentesDissertacao)
+        public static string ObterCaminhoCompletoArquivo(this string diretorioArquivo, ComponenteDissertacao componentesDissertacao)
         {
             DebugSistema.DebugFluxoMetodo();
 

@@ -11,9 +11,9 @@ namespace FormatterDevExpress.MODEL
     {
         /// <summary>
         /// Sets font, size and bold over the whole paragraph range. When caixaAlta is false,
-        /// AllCaps is left as it was, not cleared.
+        /// AllCaps is left as it was, not cleared. Italic changes only when eItalico is given.
         /// </summary>
-        public static void DefinirPropriedadesCaracteres(DevExpress.XtraRichEdit.RichEditControl richEditControl, int indiceParagrafo, string nomeFonte, int tamanhoFonte, bool negrito, bool caixaAlta = false)
+        public static void DefinirPropriedadesCaracteres(DevExpress.XtraRichEdit.RichEditControl richEditControl, int indiceParagrafo, string nomeFonte, int tamanhoFonte, bool negrito, bool caixaAlta = false, bool? eItalico = null)
         {
             DebugSistema.DebugFluxoMetodo();
             DocumentRange documentRange = richEditControl.Document.Paragraphs[indiceParagrafo].Range;
@@ -25,27 +25,38 @@ namespace FormatterDevExpress.MODEL
             {
                 characterProperties.AllCaps = true;
             }
+            if (eItalico.HasValue)
+            {
+                characterProperties.Italic = eItalico.Value;
+            }
             richEditControl.Document.EndUpdateCharacters(characterProperties);
         }
         
         /// <summary>
-        /// Sizes are in the editor's current units. The first line indent of 35.45 applies only
-        /// when firstLineIdent is set. Line spacing type changes only when espacoDe1Ponto5 is set;
-        /// otherwise the existing type stays.
+        /// Sizes are in the editor's current units. The first line indent (35.45 unless
+        /// firstLineIndent is given) applies only when firstLineIdent is set. Line spacing type
+        /// changes only when espacoDe1Ponto5 is set; otherwise the existing type stays. Line
+        /// spacing, left and right indent and keep-lines-together change only when given.
         /// </summary>
-        public static void DefinirPropriedadesParagrafo(DevExpress.XtraRichEdit.RichEditControl richEditControl, int indiceParagrafo, ParagraphAlignment paragraphAlignment, float spacingBefore, float lineSpacing, float spacingAfter, float leftIdent, bool espacoDe1Ponto5 = false, bool firstLineIdent = false)
+        public static void DefinirPropriedadesParagrafo(DevExpress.XtraRichEdit.RichEditControl richEditControl, int indiceParagrafo, ParagraphAlignment paragraphAlignment, float spacingBefore, float? lineSpacing = null, float spacingAfter = 0, float? leftIdent = null, bool espacoDe1Ponto5 = false, bool firstLineIdent = false, float firstLineIndent = 35.45f, float? rightIdent = null, bool? eKeepLinesToget = null)
         {
             Paragraph paragraph = richEditControl.Document.Paragraphs[indiceParagrafo];
             DebugSistema.ExibirMensagemConsole($"Texto Paragrafo = {richEditControl.Document.GetText(paragraph.Range)}");
             paragraph.Alignment = paragraphAlignment;
             paragraph.SpacingBefore = spacingBefore;
-            paragraph.LineSpacing = lineSpacing;
+            if (lineSpacing.HasValue)
+                paragraph.LineSpacing = lineSpacing.Value;
             paragraph.SpacingAfter = spacingAfter;
-            paragraph.LeftIndent = leftIdent ;
+            if (leftIdent.HasValue)
+                paragraph.LeftIndent = leftIdent.Value;
+            if (rightIdent.HasValue)
+                paragraph.RightIndent = rightIdent.Value;
+            if (eKeepLinesToget.HasValue)
+                paragraph.KeepLinesTogether = eKeepLinesToget.Value;
             if (firstLineIdent)
             {
                 paragraph.FirstLineIndentType = ParagraphFirstLineIndent.Indented;
-                paragraph.FirstLineIndent = 35.45f;
+                paragraph.FirstLineIndent = firstLineIndent;
             }
             if (espacoDe1Ponto5)
             {
@@ -59,3 +70,6 @@ namespace FormatterDevExpress.MODEL
         }
     }
 }
+
+// Imported by UserControlFolhaAprovacao; the document formatting helpers stand in MODEL.
+namespace FormatterDevExpress.MODEL.WORD { }

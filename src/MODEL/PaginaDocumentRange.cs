@@ -34,6 +34,14 @@ namespace FormatterDevExpress.MODEL
                     break;
             }
 
+            return rec.ObterNumeroPagina(pos, layoutType);
+        }
+
+        /// <summary>
+        /// 1-based page of the layout element of the given type at a position.
+        /// </summary>
+        public static int ObterNumeroPagina(this RichEditControl rec, DocumentPosition pos, LayoutType layoutType)
+        {
             var layout = rec.DocumentLayout.GetElement(pos, layoutType);
             // GetPageIndex is zero-based, hence the + 1.
             return rec.DocumentLayout.GetPageIndex(layout) + 1;

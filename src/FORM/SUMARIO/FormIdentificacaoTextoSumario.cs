@@ -1,4 +1,5 @@
 using DevExpress.XtraRichEdit;
+using DevExpress.XtraRichEdit.API.Layout;
 using DevExpress.XtraRichEdit.API.Native;
 using FormatterDevExpress.MODEL;
 using FormatterDevExpress.MODEL.GRID_CONTROL;
@@ -166,6 +167,21 @@ namespace FormatterDevExpress.FORM.SUMARIO
         public void PopularListaParagrafosVersaoFinal(RichEditControl richEditControlVersaoFinal)
         {
             InserirParagrafos(richEditControlVersaoFinal);
+        }
+
+        /// <summary>
+        /// One row per paragraph of the final document, in document order, with the page the
+        /// layout gives for the paragraph's start.
+        /// </summary>
+        private void InserirParagrafos(RichEditControl richEditControlVersaoFinal)
+        {
+            Document documentVersaoFinal = richEditControlVersaoFinal.Document;
+
+            foreach (Paragraph paragrafo in documentVersaoFinal.Paragraphs)
+            {
+                int pagina = richEditControlVersaoFinal.ObterNumeroPagina(paragrafo.Range.Start, LayoutType.Paragraph);
+                ListaParagrafosVersaoFinal.Add(PreencherParagrafoSumario(documentVersaoFinal, paragrafo, pagina));
+            }
         }
 
         private void IdentificarTipoTitulos()

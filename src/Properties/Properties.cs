@@ -1,0 +1,2 @@
+// Imported by UserControlNovoProjeto; the program keeps no settings or resources of its own.
+namespace FormatterDevExpress.Properties { }
