@@ -179,7 +179,7 @@ namespace FormatterDevExpress.FORM.SUMARIO
 
             foreach (Paragraph paragrafo in documentVersaoFinal.Paragraphs)
             {
-                int pagina = richEditControlVersaoFinal.ObterNumeroPagina(paragrafo.Range.Start, LayoutType.Paragraph);
+                int pagina = richEditControlVersaoFinal.ObterNumeroPagina(paragrafo.Range.Start, LayoutType.Row);
                 ListaParagrafosVersaoFinal.Add(PreencherParagrafoSumario(documentVersaoFinal, paragrafo, pagina));
             }
         }
