@@ -1,0 +1,475 @@
+// Stand-in written from this program's calls: reading and writing the document model as .docx
+// (through DocumentFormat.OpenXml), and reading plain text, RTF (through RichTextBox) and .odt.
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Xml.Linq;
+using DevExpress.XtraRichEdit.API.Native;
+using DocumentFormat.OpenXml;
+using DocumentFormat.OpenXml.Packaging;
+using W = DocumentFormat.OpenXml.Wordprocessing;
+using A = DocumentFormat.OpenXml.Drawing;
+using DW = DocumentFormat.OpenXml.Drawing.Wordprocessing;
+using PIC = DocumentFormat.OpenXml.Drawing.Pictures;
+
+namespace DevExpress.XtraRichEdit
+{
+    public enum DocumentFormat { Undefined, PlainText, Rtf, Html, OpenXml, Doc, OpenDocument }
+
+    static class Formats
+    {
+        static string Tw(float pt) => ((int)Math.Round(pt * 20)).ToString();
+        static float Pt(string tw) => tw == null ? 0 : float.Parse(tw) / 20f;
+
+        // ---------- .docx writing ----------
+        public static void SaveDocx(Document d, Stream s)
+        {
+            using (var pkg = WordprocessingDocument.Create(s, WordprocessingDocumentType.Document))
+            {
+                var main = pkg.AddMainDocumentPart();
+                var body = new W.Body();
+                var secs = d.Sections.All();
+                int si = 0, img = 1;
+                W.Paragraph lastPar = null;
+                foreach (var b in d.Body)
+                {
+                    if (b is Par p && p.S != null && d.Body.IndexOf(b) > 0)
+                    {
+                        if (lastPar == null || body.LastChild != lastPar) body.Append(lastPar = new W.Paragraph());
+                        (lastPar.ParagraphProperties ?? lastPar.PrependChild(new W.ParagraphProperties())).Append(SectPr(main, secs[si++]));
+                    }
+                    if (b is Par q) body.Append(lastPar = WritePar(main, q, ref img));
+                    else body.Append(WriteTbl(main, (Tbl)b, ref img));
+                }
+                body.Append(SectPr(main, secs[si]));
+                main.Document = new W.Document(body);
+                main.Document.Save();
+            }
+        }
+
+        static W.SectionProperties SectPr(MainDocumentPart main, Sec s)
+        {
+            var sp = new W.SectionProperties();
+            if (s.Header != null)
+            {
+                var hp = main.AddNewPart<HeaderPart>(); int img = 1000;
+                hp.Header = new W.Header(s.Header.OfType<Par>().Select(p => (OpenXmlElement)WritePar(main, p, ref img, hp)));
+                hp.Header.Save();
+                sp.Append(new W.HeaderReference { Type = W.HeaderFooterValues.Default, Id = main.GetIdOfPart(hp) });
+            }
+            float w = s.Landscape ? Math.Max(s.W, s.H) : Math.Min(s.W, s.H), h = s.Landscape ? Math.Min(s.W, s.H) : Math.Max(s.W, s.H);
+            sp.Append(new W.PageSize { Width = (uint)(w * 20), Height = (uint)(h * 20), Orient = s.Landscape ? W.PageOrientationValues.Landscape : W.PageOrientationValues.Portrait });
+            sp.Append(new W.PageMargin { Left = (uint)(s.ML * 20), Right = (uint)(s.MR * 20), Top = (int)(s.MT * 20), Bottom = (int)(s.MB * 20), Header = 708, Footer = 708, Gutter = 0 });
+            if (s.DiffFirst) sp.Append(new W.TitlePage());
+            return sp;
+        }
+
+        static W.Paragraph WritePar(OpenXmlPartContainer main, Par p, ref int img, OpenXmlPart part = null)
+        {
+            var f = p.F; var pp = new W.ParagraphProperties();
+            if (f.KeepLines) pp.Append(new W.KeepLines());
+            if (f.PageBreak) pp.Append(new W.PageBreakBefore());
+            if (f.Tabs.Count > 0) pp.Append(new W.Tabs(f.Tabs.Select(t => new W.TabStop { Position = (int)(t.Position * 20), Val = t.Alignment == TabAlignmentType.Right ? W.TabStopValues.Right : t.Alignment == TabAlignmentType.Center ? W.TabStopValues.Center : t.Alignment == TabAlignmentType.Decimal ? W.TabStopValues.Decimal : W.TabStopValues.Left, Leader = t.Leader == TabLeaderType.Dots ? W.TabStopLeaderCharValues.Dot : t.Leader == TabLeaderType.Hyphens ? W.TabStopLeaderCharValues.Hyphen : t.Leader == TabLeaderType.Underline ? W.TabStopLeaderCharValues.Underscore : W.TabStopLeaderCharValues.None })));
+            var sp = new W.SpacingBetweenLines { Before = Tw(f.Before), After = Tw(f.After) };
+            if (f.Spacing == ParagraphLineSpacing.Exactly || f.Spacing == ParagraphLineSpacing.AtLeast) { sp.Line = Tw(f.LineMul); sp.LineRule = f.Spacing == ParagraphLineSpacing.Exactly ? W.LineSpacingRuleValues.Exact : W.LineSpacingRuleValues.AtLeast; }
+            else { sp.Line = ((int)(240 * (f.Spacing == ParagraphLineSpacing.Sesquialteral ? 1.5f : f.Spacing == ParagraphLineSpacing.Double ? 2 : f.Spacing == ParagraphLineSpacing.Multiple ? f.LineMul : 1))).ToString(); sp.LineRule = W.LineSpacingRuleValues.Auto; }
+            pp.Append(sp);
+            var ind = new W.Indentation { Left = Tw(f.Left), Right = Tw(f.Right) };
+            if (f.FirstType == ParagraphFirstLineIndent.Indented) ind.FirstLine = Tw(f.First);
+            if (f.FirstType == ParagraphFirstLineIndent.Hanging) ind.Hanging = Tw(f.First);
+            pp.Append(ind);
+            if (f.Ctx) pp.Append(new W.ContextualSpacing());
+            pp.Append(new W.Justification { Val = f.Align == ParagraphAlignment.Center ? W.JustificationValues.Center : f.Align == ParagraphAlignment.Right ? W.JustificationValues.Right : f.Align == ParagraphAlignment.Justify ? W.JustificationValues.Both : W.JustificationValues.Left });
+            pp.Append(new W.ParagraphMarkRunProperties(RPr(p.M).ChildElements.Select(e => e.CloneNode(true))));
+            var wp = new W.Paragraph(pp);
+            foreach (var r in p.R)
+            {
+                if (r.Fld != null) { wp.Append(new W.SimpleField(new W.Run(RPr(r.F), new W.Text(r.T))) { Instruction = " " + r.Fld + " " }); continue; }
+                var wr = new W.Run(RPr(r.F));
+                if (r.Img != null) { wr.Append(Drawing(part ?? (OpenXmlPart)((MainDocumentPart)main), r, img++)); wp.Append(wr); continue; }
+                var buf = "";
+                void Flush() { if (buf.Length > 0) wr.Append(new W.Text(buf) { Space = SpaceProcessingModeValues.Preserve }); buf = ""; }
+                foreach (var ch in r.T)
+                {
+                    if (ch == '\t') { Flush(); wr.Append(new W.TabChar()); }
+                    else if (ch == '\f') { Flush(); wr.Append(new W.Break { Type = W.BreakValues.Page }); }
+                    else if (ch == '\v') { Flush(); wr.Append(new W.Break()); }
+                    else buf += ch;
+                }
+                Flush(); wp.Append(wr);
+            }
+            return wp;
+        }
+
+        static W.RunProperties RPr(CFmt f)
+        {
+            var rp = new W.RunProperties();
+            if (f.Font != null) rp.Append(new W.RunFonts { Ascii = f.Font, HighAnsi = f.Font, ComplexScript = f.Font });
+            if (f.Bold) rp.Append(new W.Bold());
+            if (f.Italic) rp.Append(new W.Italic());
+            if (f.AllCaps) rp.Append(new W.Caps());
+            if (!f.Color.IsEmpty) rp.Append(new W.Color { Val = $"{f.Color.R:X2}{f.Color.G:X2}{f.Color.B:X2}" });
+            if (f.Size > 0) rp.Append(new W.FontSize { Val = ((int)Math.Round(f.Size * 2)).ToString() });
+            if (f.Underline != UnderlineType.None) rp.Append(new W.Underline { Val = f.Underline == UnderlineType.Double ? W.UnderlineValues.Double : f.Underline == UnderlineType.Dotted ? W.UnderlineValues.Dotted : W.UnderlineValues.Single });
+            return rp;
+        }
+
+        static W.Drawing Drawing(OpenXmlPart part, Run r, int id)
+        {
+            ImagePart ip = part is HeaderPart hp ? hp.AddImagePart(ImagePartType.Png) : ((MainDocumentPart)part).AddImagePart(ImagePartType.Png);
+            using (var ms = new MemoryStream()) { r.Img.Save(ms, ImageFormat.Png); ms.Position = 0; ip.FeedData(ms); }
+            long cx = (long)(r.Sz.Width * 12700), cy = (long)(r.Sz.Height * 12700);
+            return new W.Drawing(new DW.Inline(
+                new DW.Extent { Cx = cx, Cy = cy }, new DW.DocProperties { Id = (uint)id, Name = "Imagem " + id },
+                new A.Graphic(new A.GraphicData(new PIC.Picture(
+                    new PIC.NonVisualPictureProperties(new PIC.NonVisualDrawingProperties { Id = (uint)id, Name = "img" + id + ".png" }, new PIC.NonVisualPictureDrawingProperties()),
+                    new PIC.BlipFill(new A.Blip { Embed = part.GetIdOfPart(ip) }, new A.Stretch(new A.FillRectangle())),
+                    new PIC.ShapeProperties(new A.Transform2D(new A.Offset { X = 0, Y = 0 }, new A.Extents { Cx = cx, Cy = cy }), new A.PresetGeometry(new A.AdjustValueList()) { Preset = A.ShapeTypeValues.Rectangle })))
+                { Uri = "http://schemas.openxmlformats.org/drawingml/2006/picture" }))
+            { DistanceFromTop = 0, DistanceFromBottom = 0, DistanceFromLeft = 0, DistanceFromRight = 0 });
+        }
+
+        static T Border<T>(Bord b) where T : W.BorderType, new() => new T { Val = b.Style == TableBorderLineStyle.None ? W.BorderValues.Nil : b.Style == TableBorderLineStyle.Double ? W.BorderValues.Double : b.Style == TableBorderLineStyle.Dotted ? W.BorderValues.Dotted : b.Style == TableBorderLineStyle.Dashed ? W.BorderValues.Dashed : W.BorderValues.Single, Size = 4, Space = 0, Color = "000000" };
+
+        static W.Table WriteTbl(MainDocumentPart main, Tbl t, ref int img)
+        {
+            var tp = new W.TableProperties(
+                new W.TableWidth { Width = t.FitWindow ? "5000" : "0", Type = t.FitWindow ? W.TableWidthUnitValues.Pct : W.TableWidthUnitValues.Auto },
+                new W.TableJustification { Val = t.Al == TableRowAlignment.Center ? W.TableRowAlignmentValues.Center : t.Al == TableRowAlignment.Right ? W.TableRowAlignmentValues.Right : W.TableRowAlignmentValues.Left },
+                new W.TableBorders(Border<W.TopBorder>(t.B.Top), Border<W.LeftBorder>(t.B.Left), Border<W.BottomBorder>(t.B.Bottom), Border<W.RightBorder>(t.B.Right), Border<W.InsideHorizontalBorder>(t.B.InH), Border<W.InsideVerticalBorder>(t.B.InV)),
+                new W.TableLayout { Type = t.Lay == TableLayoutType.Fixed ? W.TableLayoutValues.Fixed : W.TableLayoutValues.Autofit },
+                new W.TableCellMarginDefault(new W.TopMargin { Width = Tw(t.TopPad), Type = W.TableWidthUnitValues.Dxa }, new W.TableCellLeftMargin { Width = (short)(t.LeftPad * 20), Type = W.TableWidthValues.Dxa }, new W.BottomMargin { Width = Tw(t.BottomPad), Type = W.TableWidthUnitValues.Dxa }, new W.TableCellRightMargin { Width = (short)(t.RightPad * 20), Type = W.TableWidthValues.Dxa }));
+            var wt = new W.Table(tp);
+            int cols = t.R.Max(r => r.C.Count);
+            wt.Append(new W.TableGrid(Enumerable.Range(0, cols).Select(i => new W.GridColumn { Width = Tw(t.R[0].C.Count > i && t.R[0].C[i].W > 0 ? t.R[0].C[i].W : 450f / cols) })));
+            foreach (var r in t.R)
+            {
+                var wr = new W.TableRow();
+                if (r.HT != HeightType.Auto) wr.Append(new W.TableRowProperties(new W.TableRowHeight { Val = (uint)(r.H * 20), HeightType = r.HT == HeightType.Exact ? W.HeightRuleValues.Exact : W.HeightRuleValues.AtLeast }));
+                foreach (var c in r.C)
+                {
+                    var cp = new W.TableCellProperties(new W.TableCellWidth { Width = c.W > 0 ? Tw(c.W) : "0", Type = c.W > 0 ? W.TableWidthUnitValues.Dxa : W.TableWidthUnitValues.Auto });
+                    if (c.B != null) cp.Append(new W.TableCellBorders(Border<W.TopBorder>(c.B.Top), Border<W.LeftBorder>(c.B.Left), Border<W.BottomBorder>(c.B.Bottom), Border<W.RightBorder>(c.B.Right)));
+                    var wc = new W.TableCell(cp);
+                    foreach (Par p in c.P) wc.Append(WritePar(main, p, ref img));
+                    wr.Append(wc);
+                }
+                wt.Append(wr);
+            }
+            return wt;
+        }
+
+        // ---------- .docx reading ----------
+        public static void LoadDocx(Document d, Stream s)
+        {
+            using (var pkg = WordprocessingDocument.Open(s, false))
+            {
+                var main = pkg.MainDocumentPart;
+                var def = new CFmt();
+                var dr = main.StyleDefinitionsPart?.Styles?.DocDefaults?.RunPropertiesDefault?.RunPropertiesBaseStyle;
+                if (dr != null) { def.Font = dr.RunFonts?.Ascii?.Value; if (dr.FontSize?.Val != null) def.Size = float.Parse(dr.FontSize.Val) / 2; }
+                var blocks = new List<Blk>(); var secs = new List<Sec>();
+                bool newSec = false;
+                foreach (var e in Blocks(main.Document.Body))
+                {
+                    if (e is W.Paragraph wp)
+                    {
+                        var p = ReadPar(main, wp, def);
+                        if (newSec) { p.S = secs.Last(); newSec = false; }
+                        blocks.Add(p);
+                        var sp = wp.ParagraphProperties?.SectionProperties;
+                        if (sp != null) { secs.Add(ReadSec(main, sp, def)); newSec = true; }
+                    }
+                    else if (e is W.Table wt)
+                    {
+                        if (newSec) { blocks.Add(new Par { S = secs.Last() }); newSec = false; }
+                        blocks.Add(ReadTbl(main, wt, def));
+                    }
+                }
+                var last = main.Document.Body.Elements<W.SectionProperties>().LastOrDefault();
+                secs.Add(last != null ? ReadSec(main, last, def) : new Sec());
+                // Each section break stored above is the properties of the section that ended there: shift by one.
+                var starts = blocks.OfType<Par>().Where(p => p.S != null).ToList();
+                for (int i = 0; i < starts.Count; i++) starts[i].S = secs[i + 1];
+                if (newSec || blocks.Count == 0 || !(blocks.Last() is Par)) blocks.Add(new Par { S = newSec ? secs.Last() : null });
+                d.Sec0 = secs[0]; d.Body = blocks;
+            }
+        }
+
+        static IEnumerable<OpenXmlElement> Blocks(OpenXmlElement parent)
+        {
+            foreach (var e in parent.ChildElements)
+                if (e is W.Paragraph || e is W.Table) yield return e;
+                else if (e is W.SdtBlock || e is W.SdtContentBlock || e is W.CustomXmlBlock) foreach (var x in Blocks(e)) yield return x;
+        }
+
+        static Sec ReadSec(MainDocumentPart main, W.SectionProperties sp, CFmt def)
+        {
+            var s = new Sec();
+            var ps = sp.GetFirstChild<W.PageSize>(); var pm = sp.GetFirstChild<W.PageMargin>();
+            if (ps != null)
+            {
+                s.W = (ps.Width?.Value ?? 12240) / 20f; s.H = (ps.Height?.Value ?? 15840) / 20f; s.Landscape = ps.Orient?.Value == W.PageOrientationValues.Landscape;
+                s.Kind = Math.Abs(Math.Min(s.W, s.H) - 595.3f) < 3 && Math.Abs(Math.Max(s.W, s.H) - 841.9f) < 3 ? System.Drawing.Printing.PaperKind.A4 : Math.Abs(Math.Min(s.W, s.H) - 612) < 3 && Math.Abs(Math.Max(s.W, s.H) - 792) < 3 ? System.Drawing.Printing.PaperKind.Letter : System.Drawing.Printing.PaperKind.Custom;
+            }
+            if (pm != null) { s.ML = (pm.Left?.Value ?? 1800) / 20f; s.MR = (pm.Right?.Value ?? 1800) / 20f; s.MT = (pm.Top?.Value ?? 1440) / 20f; s.MB = (pm.Bottom?.Value ?? 1440) / 20f; }
+            s.DiffFirst = sp.GetFirstChild<W.TitlePage>() != null;
+            var hr = sp.Elements<W.HeaderReference>().FirstOrDefault(h => h.Type == null || h.Type.Value == W.HeaderFooterValues.Default);
+            if (hr != null && main.GetPartById(hr.Id) is HeaderPart hp)
+                s.Header = hp.Header.Elements<W.Paragraph>().Select(p => (Blk)ReadPar(hp, p, def)).ToList();
+            return s;
+        }
+
+        static Tbl ReadTbl(OpenXmlPart part, W.Table wt, CFmt def)
+        {
+            var t = new Tbl(); var tp = wt.GetFirstChild<W.TableProperties>();
+            var jc = tp?.TableJustification?.Val?.Value;
+            t.Al = jc == W.TableRowAlignmentValues.Center ? TableRowAlignment.Center : jc == W.TableRowAlignmentValues.Right ? TableRowAlignment.Right : TableRowAlignment.Left;
+            t.Lay = tp?.TableLayout?.Type?.Value == W.TableLayoutValues.Fixed ? TableLayoutType.Fixed : TableLayoutType.Autofit;
+            t.FitWindow = tp?.TableWidth?.Type?.Value == W.TableWidthUnitValues.Pct;
+            if (tp?.TableBorders is W.TableBorders tb) ReadBords(t.B, tb.TopBorder, tb.BottomBorder, tb.LeftBorder, tb.RightBorder, tb.InsideHorizontalBorder, tb.InsideVerticalBorder);
+            else if (tp?.TableStyle == null) foreach (var b in new[] { t.B.Top, t.B.Bottom, t.B.Left, t.B.Right, t.B.InH, t.B.InV }) b.Style = TableBorderLineStyle.None;
+            var cm = tp?.TableCellMarginDefault;
+            if (cm != null) { t.TopPad = Pt(cm.TopMargin?.Width); t.BottomPad = Pt(cm.BottomMargin?.Width); if (cm.TableCellLeftMargin?.Width != null) t.LeftPad = cm.TableCellLeftMargin.Width.Value / 20f; if (cm.TableCellRightMargin?.Width != null) t.RightPad = cm.TableCellRightMargin.Width.Value / 20f; }
+            foreach (var wr in wt.Elements<W.TableRow>())
+            {
+                var r = new Row(); var h = wr.TableRowProperties?.GetFirstChild<W.TableRowHeight>();
+                if (h != null) { r.H = (h.Val?.Value ?? 0) / 20f; r.HT = h.HeightType?.Value == W.HeightRuleValues.Exact ? HeightType.Exact : HeightType.AtLeast; }
+                foreach (var wc in wr.Elements<W.TableCell>())
+                {
+                    var c = new Cell { P = new List<Blk>() }; var cp = wc.TableCellProperties;
+                    if (cp?.TableCellWidth?.Type?.Value == W.TableWidthUnitValues.Dxa) { c.W = Pt(cp.TableCellWidth.Width); c.WT = WidthType.Fixed; }
+                    if (cp?.TableCellBorders is W.TableCellBorders cb) { c.B = t.B.C(); ReadBords(c.B, cb.TopBorder, cb.BottomBorder, cb.LeftBorder, cb.RightBorder, null, null); }
+                    foreach (var p in wc.Descendants<W.Paragraph>()) c.P.Add(ReadPar(part, p, def));
+                    if (c.P.Count == 0) c.P.Add(new Par());
+                    r.C.Add(c);
+                }
+                if (r.C.Count > 0) t.R.Add(r);
+            }
+            return t;
+        }
+
+        static void ReadBords(Bords b, params W.BorderType[] src)
+        {
+            var dst = new[] { b.Top, b.Bottom, b.Left, b.Right, b.InH, b.InV };
+            for (int i = 0; i < 6; i++)
+                if (src[i]?.Val != null)
+                {
+                    var v = src[i].Val.Value;
+                    dst[i].Style = v == W.BorderValues.Nil || v == W.BorderValues.None ? TableBorderLineStyle.None : v == W.BorderValues.Double ? TableBorderLineStyle.Double : v == W.BorderValues.Dotted ? TableBorderLineStyle.Dotted : v == W.BorderValues.Dashed ? TableBorderLineStyle.Dashed : TableBorderLineStyle.Single;
+                }
+        }
+
+        static CFmt ReadRPr(OpenXmlElement rp, CFmt baseF)
+        {
+            var f = baseF.C();
+            if (rp == null) return f;
+            bool On(OpenXmlLeafElement e) => e != null && (e.GetAttributes().FirstOrDefault(a => a.LocalName == "val").Value is string v ? v != "0" && v != "false" : true);
+            var fonts = rp.GetFirstChild<W.RunFonts>(); if (fonts?.Ascii != null) f.Font = fonts.Ascii.Value;
+            var sz = rp.GetFirstChild<W.FontSize>(); if (sz?.Val != null) f.Size = float.Parse(sz.Val.Value) / 2;
+            if (rp.GetFirstChild<W.Bold>() != null) f.Bold = On(rp.GetFirstChild<W.Bold>());
+            if (rp.GetFirstChild<W.Italic>() != null) f.Italic = On(rp.GetFirstChild<W.Italic>());
+            if (rp.GetFirstChild<W.Caps>() != null) f.AllCaps = On(rp.GetFirstChild<W.Caps>());
+            var u = rp.GetFirstChild<W.Underline>()?.Val?.Value;
+            if (u != null) f.Underline = u == W.UnderlineValues.None ? UnderlineType.None : u == W.UnderlineValues.Double ? UnderlineType.Double : u == W.UnderlineValues.Dotted ? UnderlineType.Dotted : UnderlineType.Single;
+            var c = rp.GetFirstChild<W.Color>()?.Val?.Value;
+            if (c != null && c.Length == 6 && c != "auto") f.Color = ColorTranslator.FromHtml("#" + c);
+            return f;
+        }
+
+        static Par ReadPar(OpenXmlPart part, W.Paragraph wp, CFmt def)
+        {
+            var p = new Par(); var pp = wp.ParagraphProperties; var f = p.F;
+            if (pp != null)
+            {
+                var jc = pp.Justification?.Val?.Value;
+                f.Align = jc == W.JustificationValues.Center ? ParagraphAlignment.Center : jc == W.JustificationValues.Right || jc == W.JustificationValues.End ? ParagraphAlignment.Right : jc == W.JustificationValues.Both || jc == W.JustificationValues.Distribute ? ParagraphAlignment.Justify : ParagraphAlignment.Left;
+                var ind = pp.Indentation;
+                if (ind != null)
+                {
+                    f.Left = Pt(ind.Left?.Value ?? ind.Start?.Value); f.Right = Pt(ind.Right?.Value ?? ind.End?.Value);
+                    if (ind.FirstLine != null) { f.First = Pt(ind.FirstLine); f.FirstType = f.First != 0 ? ParagraphFirstLineIndent.Indented : 0; }
+                    if (ind.Hanging != null) { f.First = Pt(ind.Hanging); f.FirstType = ParagraphFirstLineIndent.Hanging; }
+                }
+                var sp = pp.SpacingBetweenLines;
+                if (sp != null)
+                {
+                    f.Before = Pt(sp.Before); f.After = Pt(sp.After);
+                    if (sp.Line != null)
+                    {
+                        var rule = sp.LineRule?.Value;
+                        if (rule == W.LineSpacingRuleValues.Exact || rule == W.LineSpacingRuleValues.AtLeast) { f.Spacing = rule == W.LineSpacingRuleValues.Exact ? ParagraphLineSpacing.Exactly : ParagraphLineSpacing.AtLeast; f.LineMul = Pt(sp.Line); }
+                        else { var m = float.Parse(sp.Line) / 240f; f.LineMul = m; f.Spacing = m == 1 ? ParagraphLineSpacing.Single : m == 1.5f ? ParagraphLineSpacing.Sesquialteral : m == 2 ? ParagraphLineSpacing.Double : ParagraphLineSpacing.Multiple; }
+                    }
+                }
+                f.PageBreak = pp.PageBreakBefore != null && pp.PageBreakBefore.Val?.Value != false;
+                f.KeepLines = pp.KeepLines != null && pp.KeepLines.Val?.Value != false;
+                f.Ctx = pp.ContextualSpacing != null && pp.ContextualSpacing.Val?.Value != false;
+                if (pp.Tabs != null)
+                    f.Tabs = pp.Tabs.Elements<W.TabStop>().Where(t => t.Val?.Value != W.TabStopValues.Clear).Select(t => new TabInfo
+                    {
+                        Position = (t.Position?.Value ?? 0) / 20f,
+                        Alignment = t.Val?.Value == W.TabStopValues.Right ? TabAlignmentType.Right : t.Val?.Value == W.TabStopValues.Center ? TabAlignmentType.Center : t.Val?.Value == W.TabStopValues.Decimal ? TabAlignmentType.Decimal : TabAlignmentType.Left,
+                        Leader = t.Leader?.Value == W.TabStopLeaderCharValues.Dot ? TabLeaderType.Dots : t.Leader?.Value == W.TabStopLeaderCharValues.Hyphen ? TabLeaderType.Hyphens : t.Leader?.Value == W.TabStopLeaderCharValues.Underscore ? TabLeaderType.Underline : TabLeaderType.None
+                    }).ToList();
+                p.M = ReadRPr(pp.ParagraphMarkRunProperties, def);
+            }
+            else p.M = def.C();
+            bool inInstr = false;
+            foreach (var e in wp.Descendants())
+            {
+                if (e is W.FieldChar fc) { inInstr = fc.FieldCharType?.Value == W.FieldCharValues.Begin; continue; }
+                if (e is W.SimpleField sf && sf.Instruction?.Value?.Trim().StartsWith("PAGE") == true)
+                {
+                    p.R.Add(new Run { T = "1", Fld = "PAGE", F = ReadRPr(sf.Descendants<W.RunProperties>().FirstOrDefault(), def) }); continue;
+                }
+                if (!(e is W.Run wr) || e.Ancestors<W.SimpleField>().Any(a => a.Instruction?.Value?.Trim().StartsWith("PAGE") == true)) continue;
+                if (wr.Descendants<W.FieldCode>().Any() && inInstr)
+                {
+                    if (wr.Descendants<W.FieldCode>().Any(c => c.Text.Trim().StartsWith("PAGE"))) p.R.Add(new Run { T = "1", Fld = "PAGE", F = ReadRPr(wr.RunProperties, def) });
+                    continue;
+                }
+                if (inInstr) continue;
+                var f2 = ReadRPr(wr.RunProperties, def);
+                foreach (var c in wr.ChildElements)
+                {
+                    string t = c is W.Text tx ? tx.Text : c is W.TabChar ? "\t" : c is W.Break br ? (br.Type?.Value == W.BreakValues.Page ? "\f" : "\v") : c is W.CarriageReturn ? "\v" : c is W.NoBreakHyphen ? "-" : null;
+                    if (t != null) { if (p.R.Count > 0 && p.R.Last().Img == null && p.R.Last().Fld == null && p.R.Last().F.Same(f2)) p.R.Last().T += t; else p.R.Add(new Run { T = t, F = f2 }); }
+                    var blip = c.Descendants<A.Blip>().FirstOrDefault()?.Embed?.Value ?? c.Descendants().FirstOrDefault(x => x.LocalName == "imagedata")?.GetAttributes().FirstOrDefault(a => a.LocalName == "id").Value;
+                    if ((c is W.Drawing || c is W.Picture) && blip != null && part.GetPartById(blip) is ImagePart ip)
+                    {
+                        var ms = new MemoryStream(); using (var st = ip.GetStream()) st.CopyTo(ms);
+                        var img = ImageFrom(ms);
+                        var ext = c.Descendants<DW.Extent>().FirstOrDefault();
+                        var sz = ext != null ? new SizeF(ext.Cx / 12700f, ext.Cy / 12700f) : new SizeF(img.Width * 0.75f, img.Height * 0.75f);
+                        p.R.Add(new Run { T = "\uFFFC", Img = img, Sz = sz, F = f2 });
+                    }
+                }
+            }
+            return p;
+        }
+
+        static Image ImageFrom(MemoryStream ms)
+        {
+            ms.Position = 0;
+            try { return Image.FromStream(ms); }
+            catch { return new Bitmap(32, 32); }
+        }
+
+        // ---------- other formats ----------
+        static Par Plain(string t, CFmt f) => new Par { R = t.Length > 0 ? new List<Run> { new Run { T = t, F = f.C() } } : new List<Run>(), M = f.C() };
+
+        public static void LoadText(Document d, string text)
+        {
+            d.Body = text.Replace("\r\n", "\n").Replace('\r', '\n').Split('\n').Select(l => (Blk)Plain(l, new CFmt())).ToList();
+            d.Sec0 = new Sec();
+        }
+
+        public static void LoadRtf(Document d, string rtf)
+        {
+            using (var rtb = new System.Windows.Forms.RichTextBox())
+            {
+                rtb.Rtf = rtf;
+                var text = rtb.Text; var blocks = new List<Blk>(); int start = 0;
+                foreach (var line in text.Split('\n'))
+                {
+                    var p = new Par();
+                    rtb.Select(start, Math.Max(1, line.Length));
+                    p.F.Align = rtb.SelectionAlignment == System.Windows.Forms.HorizontalAlignment.Center ? ParagraphAlignment.Center : rtb.SelectionAlignment == System.Windows.Forms.HorizontalAlignment.Right ? ParagraphAlignment.Right : ParagraphAlignment.Left;
+                    p.F.Left = rtb.SelectionIndent * 0.75f;
+                    if (line.Length > 0 && rtb.SelectionFont != null) p.R.Add(new Run { T = line, F = FromFont(rtb.SelectionFont, rtb.SelectionColor) });
+                    else
+                        for (int i = 0; i < line.Length; i++)
+                        {
+                            rtb.Select(start + i, 1); var f = FromFont(rtb.SelectionFont, rtb.SelectionColor);
+                            if (p.R.Count > 0 && p.R.Last().F.Same(f)) p.R.Last().T += line[i]; else p.R.Add(new Run { T = line[i].ToString(), F = f });
+                        }
+                    p.M = p.R.FirstOrDefault()?.F.C() ?? new CFmt();
+                    blocks.Add(p); start += line.Length + 1;
+                }
+                d.Body = blocks; d.Sec0 = new Sec();
+            }
+        }
+
+        static CFmt FromFont(Font font, Color c) => font == null ? new CFmt() : new CFmt { Font = font.Name, Size = font.SizeInPoints, Bold = font.Bold, Italic = font.Italic, Underline = font.Underline ? UnderlineType.Single : 0, Color = c.ToArgb() == Color.Black.ToArgb() ? Color.Empty : c };
+
+        public static void LoadOdt(Document d, Stream s)
+        {
+            using (var zip = new ZipArchive(s, ZipArchiveMode.Read))
+            {
+                XDocument x; using (var st = zip.GetEntry("content.xml").Open()) x = XDocument.Load(st);
+                XNamespace tn = "urn:oasis:names:tc:opendocument:xmlns:text:1.0", tb = "urn:oasis:names:tc:opendocument:xmlns:table:1.0", dr = "urn:oasis:names:tc:opendocument:xmlns:drawing:1.0", xl = "http://www.w3.org/1999/xlink";
+                var body = x.Descendants(XName.Get("text", "urn:oasis:names:tc:opendocument:xmlns:office:1.0")).First();
+                Par P(XElement e)
+                {
+                    var p = new Par(); var sb = new System.Text.StringBuilder();
+                    void Flush() { if (sb.Length > 0) p.R.Add(new Run { T = sb.ToString(), F = new CFmt() }); sb.Clear(); }
+                    void Walk(XElement el)
+                    {
+                        foreach (var n in el.Nodes())
+                            if (n is XText t) sb.Append(t.Value);
+                            else if (n is XElement c)
+                            {
+                                if (c.Name == tn + "s") sb.Append(' ', (int?)c.Attribute(tn + "c") ?? 1);
+                                else if (c.Name == tn + "tab") sb.Append('\t');
+                                else if (c.Name == tn + "line-break") sb.Append('\v');
+                                else if (c.Name == dr + "image")
+                                {
+                                    var entry = zip.GetEntry((string)c.Attribute(xl + "href") ?? "");
+                                    if (entry == null) continue;
+                                    Flush(); var ms = new MemoryStream(); using (var es = entry.Open()) es.CopyTo(ms);
+                                    var img = ImageFrom(ms);
+                                    p.R.Add(new Run { T = "\uFFFC", Img = img, Sz = new SizeF(img.Width * 0.75f, img.Height * 0.75f), F = new CFmt() });
+                                }
+                                else if (c.Name != tn + "note") Walk(c);
+                            }
+                    }
+                    Walk(e); Flush(); return p;
+                }
+                var blocks = new List<Blk>();
+                foreach (var e in body.Elements())
+                {
+                    if (e.Name == tn + "p" || e.Name == tn + "h") blocks.Add(P(e));
+                    else if (e.Name == tn + "list") blocks.AddRange(e.Descendants().Where(q => q.Name == tn + "p" || q.Name == tn + "h").Select(q => (Blk)P(q)));
+                    else if (e.Name == tb + "table")
+                    {
+                        var t = new Tbl();
+                        foreach (var r in e.Descendants(tb + "table-row"))
+                        {
+                            var row = new Row();
+                            foreach (var c in r.Elements(tb + "table-cell")) { var cell = new Cell { P = c.Descendants().Where(q => q.Name == tn + "p" || q.Name == tn + "h").Select(q => (Blk)P(q)).ToList() }; if (cell.P.Count == 0) cell.P.Add(new Par()); row.C.Add(cell); }
+                            if (row.C.Count > 0) t.R.Add(row);
+                        }
+                        if (t.R.Count > 0) blocks.Add(t);
+                    }
+                }
+                if (blocks.Count == 0 || !(blocks.Last() is Par)) blocks.Add(new Par());
+                d.Body = blocks; d.Sec0 = new Sec();
+            }
+        }
+
+        public static void Load(Document d, Stream s, DocumentFormat f)
+        {
+            switch (f)
+            {
+                case DocumentFormat.OpenXml: LoadDocx(d, s); break;
+                case DocumentFormat.OpenDocument: LoadOdt(d, s); break;
+                case DocumentFormat.Rtf: LoadRtf(d, new StreamReader(s, System.Text.Encoding.Default).ReadToEnd()); break;
+                case DocumentFormat.PlainText: LoadText(d, new StreamReader(s, true).ReadToEnd()); break;
+                default: throw new NotSupportedException($"O formato de arquivo {f} (.doc do Word 97-2003) não é suportado. Salve o arquivo como .docx, .rtf, .odt ou .txt e importe novamente.");
+            }
+            d.Reset();
+        }
+
+        public static void Save(Document d, Stream s, DocumentFormat f)
+        {
+            if (f == DocumentFormat.OpenXml) SaveDocx(d, s);
+            else if (f == DocumentFormat.PlainText) { var w = new StreamWriter(s); w.Write(d.Text); w.Flush(); }
+            else throw new NotSupportedException($"O formato de arquivo {f} não é suportado para gravação.");
+        }
+    }
+}
