@@ -369,11 +369,42 @@ namespace DevExpress.XtraRichEdit
             d.Sec0 = new Sec();
         }
 
+        // Drops the groups the RichTextBox would show as text; PNG/JPEG pictures become a placeholder character.
+        static string PrepRtf(string rtf, List<Image> imgs)
+        {
+            var sb = new System.Text.StringBuilder(); int i = 0;
+            int End(int k) { for (int n = 0; k < rtf.Length; k++) { if (rtf[k] == '\\') k++; else if (rtf[k] == '{') n++; else if (rtf[k] == '}' && --n == 0) return k + 1; } return k; }
+            while (i < rtf.Length)
+            {
+                char c = rtf[i];
+                if (c == '\\' && i + 1 < rtf.Length) { sb.Append(c).Append(rtf[i + 1]); i += 2; continue; }
+                if (c == '{')
+                {
+                    var head = rtf.Substring(i + 1, Math.Min(16, rtf.Length - i - 1)).TrimStart();
+                    if (head.StartsWith(@"\*\shppict")) { sb.Append('{'); i = rtf.IndexOf("shppict", i) + 7; continue; }
+                    if (head.StartsWith(@"\pict") || head.StartsWith(@"\*") || head.StartsWith(@"\nonshppict") || head.StartsWith(@"\object"))
+                    {
+                        int j = End(i); var g = rtf.Substring(i + 1, j - i - 2);
+                        if (head.StartsWith(@"\pict") && (g.Contains(@"\pngblip") || g.Contains(@"\jpegblip")))
+                        {
+                            var hex = System.Text.RegularExpressions.Regex.Replace(System.Text.RegularExpressions.Regex.Replace(g, @"\{[^{}]*\}", ""), @"\\[a-zA-Z]+-?\d*|[^0-9a-fA-F]", "");
+                            var bytes = Enumerable.Range(0, hex.Length / 2).Select(k => Convert.ToByte(hex.Substring(2 * k, 2), 16)).ToArray();
+                            imgs.Add(ImageFrom(new MemoryStream(bytes))); sb.Append(@"\u-4?");
+                        }
+                        i = j; continue;
+                    }
+                }
+                sb.Append(c); i++;
+            }
+            return System.Text.RegularExpressions.Regex.Replace(System.Text.RegularExpressions.Regex.Replace(sb.ToString(), @"\\cell(?![a-z])", @"\tab"), @"\\row(?![a-z])", @"\par");
+        }
+
         public static void LoadRtf(Document d, string rtf)
         {
             using (var rtb = new System.Windows.Forms.RichTextBox())
             {
-                rtb.Rtf = rtf;
+                var imgs = new List<Image>();
+                rtb.Rtf = PrepRtf(rtf, imgs);
                 var text = rtb.Text; var blocks = new List<Blk>(); int start = 0;
                 foreach (var line in text.Split('\n'))
                 {
@@ -389,6 +420,15 @@ namespace DevExpress.XtraRichEdit
                             if (p.R.Count > 0 && p.R.Last().F.Same(f)) p.R.Last().T += line[i]; else p.R.Add(new Run { T = line[i].ToString(), F = f });
                         }
                     p.M = p.R.FirstOrDefault()?.F.C() ?? new CFmt();
+                    for (int k = 0; k < p.R.Count; k++)
+                    {
+                        int at = p.R[k].T.IndexOf('\uFFFC');
+                        if (at < 0 || imgs.Count == 0) continue;
+                        var r = p.R[k]; var img = imgs[0]; imgs.RemoveAt(0);
+                        var rest = new Run { T = r.T.Substring(at + 1), F = r.F.C() }; r.T = r.T.Substring(0, at);
+                        p.R.InsertRange(k + 1, new[] { new Run { T = "\uFFFC", Img = img, Sz = new SizeF(img.Width * 0.75f, img.Height * 0.75f), F = r.F.C() }, rest });
+                    }
+                    p.R.RemoveAll(r => r.T.Length == 0);
                     blocks.Add(p); start += line.Length + 1;
                 }
                 d.Body = blocks; d.Sec0 = new Sec();

@@ -37,7 +37,7 @@ namespace DevExpress.XtraRichEdit.API.Native
         public List<Run> R = new List<Run>(); public PFmt F = new PFmt(); public CFmt M = new CFmt(); public Sec S;
         public int Len => R.Sum(r => r.T.Length);
         public string Text => string.Concat(R.Select(r => r.T));
-        public Par C() => new Par { R = R.Select(r => r.C()).ToList(), F = F.C(), M = M.C() };
+        public Par C() => new Par { R = R.Select(r => r.C()).ToList(), F = F.C(), M = M.C(), S = S?.C() };
     }
 
     class Bord { public TableBorderLineStyle Style = TableBorderLineStyle.Single; public Bord C() => (Bord)MemberwiseClone(); }
@@ -243,7 +243,7 @@ namespace DevExpress.XtraRichEdit.API.Native
             else
             {
                 var x = pi.P; var y = Split(pi, o - pi.S);
-                if (blocks.LastOrDefault() is Par l && y.Len == 0) { y.R = l.R; y.F = l.F; y.M = l.M; blocks.RemoveAt(blocks.Count - 1); }
+                if (blocks.LastOrDefault() is Par l && y.Len == 0) { y.R = l.R; y.F = l.F; y.M = l.M; y.S = y.S ?? l.S; blocks.RemoveAt(blocks.Count - 1); }
                 Body.InsertRange(Body.IndexOf(x) + 1, blocks);
                 if (x.Len == 0 && (blocks.FirstOrDefault() ?? y) is Par fp) { fp.S = fp.S ?? x.S; Body.Remove(x); }
             }
