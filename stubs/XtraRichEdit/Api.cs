@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Linq;
-using System.Text.RegularExpressions;
 
 namespace DevExpress.Office
 {
@@ -18,7 +17,7 @@ namespace DevExpress.XtraRichEdit.API.Native
     public enum ParagraphAlignment { Left, Right, Center, Justify }
     public enum ParagraphLineSpacing { Single, Sesquialteral, Double, Multiple, Exactly, AtLeast }
     public enum ParagraphFirstLineIndent { None, Indented, Hanging }
-    public enum UnderlineType { None, Single, Double, Dotted }
+    enum UnderlineType { None, Single, Double, Dotted }
     public enum TableBorderLineStyle { None, Single, Double, Dotted, Dashed }
     public enum TableLayoutType { Fixed, Autofit }
     public enum TableRowAlignment { Left, Center, Right }
@@ -27,8 +26,8 @@ namespace DevExpress.XtraRichEdit.API.Native
     public enum AutoFitBehaviorType { AutoFitToContents, AutoFitToWindow, FixedColumnWidth }
     public enum TabAlignmentType { Left, Center, Right, Decimal }
     public enum TabLeaderType { None, Dots, Hyphens, Underline }
-    public enum InsertOptions { KeepSourceFormatting, MatchDestinationFormatting }
-    [Flags] public enum SearchOptions { None = 0, CaseSensitive = 1, WholeWord = 2 }
+    public enum InsertOptions { KeepSourceFormatting }
+    [Flags] public enum SearchOptions { None = 0, CaseSensitive = 1 }
 
     public class DocumentPosition
     {
@@ -45,7 +44,6 @@ namespace DevExpress.XtraRichEdit.API.Native
         public DocumentPosition End { get; }
         public int Length => End.O - Start.O;
         public SubDocument BeginUpdateDocument() => Start.D;
-        public void EndUpdateDocument(SubDocument d) { }
     }
 
     public class CharacterProperties
@@ -59,7 +57,6 @@ namespace DevExpress.XtraRichEdit.API.Native
         public bool? Bold { get => Get(f => f.Bold); set => Set(f => f.Bold = value == true); }
         public bool? Italic { get => Get(f => f.Italic); set => Set(f => f.Italic = value == true); }
         public bool? AllCaps { get => Get(f => f.AllCaps); set => Set(f => f.AllCaps = value == true); }
-        public UnderlineType? Underline { get => Get(f => f.Underline); set => Set(f => f.Underline = value ?? UnderlineType.None); }
         public Color? ForeColor { get => Get(f => f.Color); set => Set(f => f.Color = value ?? Color.Empty); }
     }
 
@@ -73,7 +70,6 @@ namespace DevExpress.XtraRichEdit.API.Native
         public float? SpacingBefore { get => One(f => f.Before); set => Set(f => f.Before = value ?? 0); }
         public float? SpacingAfter { get => One(f => f.After); set => Set(f => f.After = value ?? 0); }
         public float? LeftIndent { get => One(f => f.Left); set => Set(f => f.Left = value ?? 0); }
-        public float? RightIndent { get => One(f => f.Right); set => Set(f => f.Right = value ?? 0); }
         public float? FirstLineIndent { get => One(f => f.First); set => Set(f => f.First = value ?? 0); }
         public ParagraphFirstLineIndent? FirstLineIndentType { get => One(f => f.FirstType); set => Set(f => f.FirstType = value ?? 0); }
         public ParagraphLineSpacing? LineSpacingType { get => One(f => f.Spacing); set => Set(f => f.Spacing = value ?? 0); }
@@ -93,7 +89,6 @@ namespace DevExpress.XtraRichEdit.API.Native
         public new float SpacingBefore { get => P.F.Before; set => base.SpacingBefore = value; }
         public new float SpacingAfter { get => P.F.After; set => base.SpacingAfter = value; }
         public new float LeftIndent { get => P.F.Left; set => base.LeftIndent = value; }
-        public new float RightIndent { get => P.F.Right; set => base.RightIndent = value; }
         public new float FirstLineIndent { get => P.F.First; set => base.FirstLineIndent = value; }
         public new ParagraphFirstLineIndent FirstLineIndentType { get => P.F.FirstType; set => base.FirstLineIndentType = value; }
         public new ParagraphLineSpacing LineSpacingType { get => P.F.Spacing; set => base.LineSpacingType = value; }
@@ -166,7 +161,12 @@ namespace DevExpress.XtraRichEdit.API.Native
         public TableCell Next => I + 1 < T.X.R[R].C.Count ? new TableCell(T, R, I + 1) : R + 1 < T.X.R.Count ? new TableCell(T, R + 1, 0) : null;
         public float PreferredWidth { get => C.W; set { C.W = value; T.D.Touch(false); } }
         public WidthType PreferredWidthType { get => C.WT; set => C.WT = value; }
-        public TableBorders Borders => new TableBorders(C.B ?? (C.B = T.X.B.C()), T.D);
+        public TableBorders Borders => new TableBorders(C.B ?? (C.B = Own()), T.D);
+        Bords Own()
+        {
+            var b = T.X.B; int last = T.X.R[R].C.Count - 1;
+            return new Bords { Top = (R == 0 ? b.Top : b.InH).C(), Bottom = (R == T.X.R.Count - 1 ? b.Bottom : b.InH).C(), Left = (I == 0 ? b.Left : b.InV).C(), Right = (I == last ? b.Right : b.InV).C() };
+        }
     }
 
     public class TableCellCollection : IEnumerable<TableCell>
@@ -213,8 +213,6 @@ namespace DevExpress.XtraRichEdit.API.Native
         public TableLayoutType TableLayout { get => X.Lay; set => X.Lay = value; }
         public float TopPadding { get => X.TopPad; set => X.TopPad = value; }
         public float BottomPadding { get => X.BottomPad; set => X.BottomPad = value; }
-        public float LeftPadding { get => X.LeftPad; set => X.LeftPad = value; }
-        public float RightPadding { get => X.RightPad; set => X.RightPad = value; }
         public void BeginUpdate() => D.Update(true);
         public void EndUpdate() => D.Update(false);
         public override bool Equals(object o) => o is Table t && t.X == X;
@@ -276,13 +274,6 @@ namespace DevExpress.XtraRichEdit.API.Native
         public DocumentImage this[int i] => All()[i];
         public IEnumerator<DocumentImage> GetEnumerator() => All().GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
-        public DocumentImage Insert(DocumentPosition pos, System.Drawing.Image img)
-        {
-            var run = new Run { T = "\uFFFC", Img = img, Sz = new SizeF(img.Width * 72f / img.HorizontalResolution, img.Height * 72f / img.VerticalResolution) };
-            d.InsertRun(pos.O, run);
-            return new DocumentImage(d, run);
-        }
-        public DocumentImage Append(System.Drawing.Image img) => Insert(d.Pos(d.Total - 1), img);
     }
 
     public class FieldCollection
@@ -306,10 +297,10 @@ namespace DevExpress.XtraRichEdit.API.Native
         public DocumentRange CurrentResult { get; private set; }
         public bool FindNext()
         {
-            var m = d.Matches(what, opt).FirstOrDefault(x => x >= from);
-            if (m < from || d.Matches(what, opt).All(x => x < from)) { CurrentResult = null; return false; }
-            CurrentResult = d.Rng(m, m + what.Length); from = m + Math.Max(1, what.Length);
-            return true;
+            var m = d.Matches(what, opt).Where(x => x >= from).Select(x => (int?)x).FirstOrDefault();
+            CurrentResult = m == null ? null : d.Rng(m.Value, m.Value + what.Length);
+            from = (m ?? 0) + Math.Max(1, what.Length);
+            return m != null;
         }
     }
 
@@ -333,8 +324,6 @@ namespace DevExpress.XtraRichEdit.API.Native
             set { s.Kind = value; s.W = value == PaperKind.A4 ? 595.3f : 612; s.H = value == PaperKind.A4 ? 841.9f : 792; }
         }
         public bool Landscape { get => s.Landscape; set => s.Landscape = value; }
-        public float Width { get => s.W; set => s.W = value; }
-        public float Height { get => s.H; set => s.H = value; }
     }
 
     public class Section
@@ -374,8 +363,6 @@ namespace DevExpress.XtraRichEdit.API.Native
         public DocumentImageCollection Images => new DocumentImageCollection(this);
         public FieldCollection Fields => new FieldCollection(this);
         public DocumentPosition CreatePosition(int o) => Pos(o);
-        public DocumentRange CreateRange(int start, int length) => Rng(start, start + length);
-        public DocumentRange CreateRange(DocumentPosition s, int length) => Rng(s.O, s.O + length);
         public DocumentRange InsertText(DocumentPosition pos, string text) => Insert(pos.O, text);
         public DocumentRange InsertSingleLineText(DocumentPosition pos, string text) => Insert(pos.O, text, true);
         public DocumentRange AppendText(string text) => Insert(Total - 1, text);
@@ -385,13 +372,11 @@ namespace DevExpress.XtraRichEdit.API.Native
         public void BeginUpdate() => Update(true);
         public void EndUpdate() => Update(false);
         public CharacterProperties BeginUpdateCharacters(DocumentRange r) => new CharacterProperties(this, r);
-        public CharacterProperties BeginUpdateCharacters(int start, int length) => new CharacterProperties(this, Rng(start, start + length));
         public void EndUpdateCharacters(CharacterProperties cp) { }
         public ParagraphProperties BeginUpdateParagraphs(DocumentRange r) => new ParagraphProperties(() => Paragraphs.Get(r).Select(p => p.P), () => Touch(false));
         public void EndUpdateParagraphs(ParagraphProperties pp) { }
         public DocumentRange AppendDocumentContent(DocumentRange r) => AppendDocumentContent(r, InsertOptions.KeepSourceFormatting);
         public DocumentRange AppendDocumentContent(DocumentRange r, InsertOptions o) => InsertBlocks(Total - 1, r.Start.D.CopyRange(r.Start.O, r.End.O));
-        public DocumentRange InsertDocumentContent(DocumentPosition pos, DocumentRange r) => InsertBlocks(pos.O, r.Start.D.CopyRange(r.Start.O, r.End.O));
 
         internal IEnumerable<int> Matches(string what, SearchOptions opt)
         {
@@ -399,32 +384,29 @@ namespace DevExpress.XtraRichEdit.API.Native
             string t = Flat().Aggregate(new System.Text.StringBuilder(), (sb, i) => sb.Append(i.P.Text).Append('\n')).ToString();
             var cmp = opt.HasFlag(SearchOptions.CaseSensitive) ? StringComparison.Ordinal : StringComparison.OrdinalIgnoreCase;
             for (int i = t.IndexOf(what, cmp); i >= 0; i = t.IndexOf(what, i + what.Length, cmp))
-                if (!opt.HasFlag(SearchOptions.WholeWord) || ((i == 0 || !char.IsLetterOrDigit(t[i - 1])) && (i + what.Length >= t.Length || !char.IsLetterOrDigit(t[i + what.Length])))) yield return i;
+                yield return i;
         }
 
-        public ISearchResult StartSearch(string what) => new SearchResult(this, what, SearchOptions.None);
-        public ISearchResult StartSearch(string what, SearchOptions opt, SearchDirection dir, DocumentRange r) => new SearchResult(this, what, opt);
-        public DocumentRange[] FindAll(string what, SearchOptions opt) => Matches(what, opt).ToList().Select(i => Rng(i, i + what.Length)).ToArray();
-        public DocumentRange[] FindAll(Regex re) => Flat().SelectMany(i => re.Matches(i.P.Text).Cast<Match>().Select(m => Rng(i.S + m.Index, i.S + m.Index + m.Length))).ToArray();
+        static string Norm(string s) => s?.Replace("\r\n", "\n").Replace('\r', '\n');
+        public ISearchResult StartSearch(string what) => new SearchResult(this, Norm(what), SearchOptions.None);
+        public DocumentRange[] FindAll(string what, SearchOptions opt) { what = Norm(what); return Matches(what, opt).ToList().Select(i => Rng(i, i + what.Length)).ToArray(); }
         public int ReplaceAll(string what, string with, SearchOptions opt)
         {
-            var l = Matches(what, opt).Reverse().ToList();
+            what = Norm(what); var l = Matches(what, opt).Reverse().ToList();
             BeginUpdate();
             foreach (var i in l) { Remove(i, what.Length); if (with.Length > 0) Insert(i, with); }
             EndUpdate();
             return l.Count;
         }
-        public void Replace(DocumentRange r, string text) { int s = r.Start.O; Remove(s, r.Length); Insert(s, text); }
     }
 
-    public enum SearchDirection { Forward, Backward }
 
     public class Document : SubDocument
     {
         internal Document() { }
         public SectionCollection Sections => new SectionCollection(this);
         public string Text => TextOf(0, Total);
-        public DocumentRange Selection { get; set; }
+        public DocumentRange Selection { get; internal set; }
         public DocumentPosition CaretPosition => Selection?.End ?? Pos(0);
         public TableProperties DefaultTableProperties => new TableProperties(this);
         public ParagraphProperties DefaultParagraphProperties => new ParagraphProperties(() => Flat().Select(i => i.P), () => Touch(false));

@@ -12,19 +12,19 @@ using DevExpress.XtraRichEdit.API.Native;
 
 namespace DevExpress.XtraRichEdit.API.Layout
 {
-    public enum LayoutType { Page, Row, PlainTextBox, InlinePictureBox, Table, TableRow, TableCell }
+    public enum LayoutType { InlinePictureBox, Table }
 
     public class LayoutElement
     {
-        internal LayoutElement(int o, LayoutType t) { Offset = o; Type = t; }
-        internal int Offset; public LayoutType Type { get; }
+        internal LayoutElement(int o) { Offset = o; }
+        internal readonly int Offset;
     }
 
     public class DocumentLayout
     {
         readonly SubDocument d;
         internal DocumentLayout(SubDocument d) { this.d = d; }
-        public LayoutElement GetElement(DocumentPosition pos, LayoutType type) => new LayoutElement(pos?.ToInt() ?? 0, type);
+        public LayoutElement GetElement(DocumentPosition pos, LayoutType type) => new LayoutElement(pos?.ToInt() ?? 0);
 
         // Page starts before the position: section starts, page-break-before paragraphs and page break characters.
         public int GetPageIndex(LayoutElement e)
@@ -50,30 +50,23 @@ namespace DevExpress.XtraRichEdit
     public class ImportOptions { public HtmlImportOptions Html { get; } = new HtmlImportOptions(); }
     public class RichEditControlOptions { public ImportOptions Import { get; } = new ImportOptions(); }
 
-    public class RichEditDocumentServer : IDisposable
+    public class RichEditDocumentServer
     {
         public Document Document { get; } = new Document();
-        public DevExpress.Office.DocumentUnit Unit { get => Document.Unit; set => Document.Unit = value; }
-        public string Text => Document.Text;
-        public void LoadDocument(string path, DocumentFormat f) { using (var s = File.OpenRead(path)) Formats.Load(Document, s, f); }
-        public void LoadDocument(Stream s, DocumentFormat f) => Formats.Load(Document, s, f);
-        public void SaveDocument(string path, DocumentFormat f) { using (var s = File.Create(path)) Formats.Save(Document, s, f); }
-        public void SaveDocument(Stream s, DocumentFormat f) => Formats.Save(Document, s, f);
-        public void Dispose() { }
     }
 
     public class RichEditControl : UserControl
     {
         readonly RichTextBox box = new RichTextBox { Dock = DockStyle.Fill, HideSelection = false, AcceptsTab = true, WordWrap = true, BorderStyle = BorderStyle.None };
-        string shown = ""; bool rendering, dirty;
+        string shown = ""; bool rendering, dirty, queued;
 
         public RichEditControl()
         {
             Controls.Add(box);
             Document.Changed += DocumentChanged;
-            Document.Selection = Document.CreateRange(0, 0);
+            Document.Selection = Document.Rng(0, 0);
             box.TextChanged += (s, e) => { if (!rendering) UserEdited(); };
-            box.SelectionChanged += (s, e) => { if (rendering) return; Document.Selection = Document.CreateRange(box.SelectionStart, box.SelectionLength); SelectionChanged?.Invoke(this, EventArgs.Empty); };
+            box.SelectionChanged += (s, e) => { if (rendering) return; Document.Selection = Document.Rng(box.SelectionStart, box.SelectionStart + box.SelectionLength); SelectionChanged?.Invoke(this, EventArgs.Empty); };
             box.DoubleClick += (s, e) => OnDoubleClick(e);
             box.MouseDoubleClick += (s, e) => OnMouseDoubleClick(e);
             box.KeyDown += (s, e) => OnKeyDown(e);
@@ -85,19 +78,16 @@ namespace DevExpress.XtraRichEdit
         public object MenuManager { get; set; }
         public RichEditControlOptions Options { get; } = new RichEditControlOptions();
         public DocumentLayout DocumentLayout => new DocumentLayout(Document);
-        public bool ReadOnly { get => box.ReadOnly; set => box.ReadOnly = value; }
         public event EventHandler ContentChanged;
         public event EventHandler SelectionChanged;
 
         public void LoadDocument(string path, DocumentFormat f) { using (var s = File.OpenRead(path)) Formats.Load(Document, s, f); }
-        public void LoadDocument(Stream s, DocumentFormat f) => Formats.Load(Document, s, f);
         public void SaveDocument(string path, DocumentFormat f) { using (var s = File.Create(path)) Formats.Save(Document, s, f); }
-        public void SaveDocument(Stream s, DocumentFormat f) => Formats.Save(Document, s, f);
 
         void DocumentChanged()
         {
             dirty = true;
-            if (IsHandleCreated && Visible) Render();
+            if (IsHandleCreated && !queued) { queued = true; BeginInvoke((Action)(() => { queued = false; if (dirty && Visible) Render(); })); }
             ContentChanged?.Invoke(this, EventArgs.Empty);
         }
 
@@ -107,6 +97,7 @@ namespace DevExpress.XtraRichEdit
         // The user's change is the span between the common start and the common end of the old and new text.
         void UserEdited()
         {
+            if (dirty) { Render(); return; }
             string now = box.Text.Replace("\r\n", "\n");
             int a = 0, max = Math.Min(now.Length, shown.Length);
             while (a < max && now[a] == shown[a]) a++;
@@ -117,14 +108,14 @@ namespace DevExpress.XtraRichEdit
             try
             {
                 Document.BeginUpdate();
-                if (shown.Length - a - b > 0) Document.Delete(Document.CreateRange(a, shown.Length - a - b));
+                if (shown.Length - a - b > 0) Document.Remove(a, shown.Length - a - b);
                 if (typed.Length > 0) Document.InsertText(Document.CreatePosition(a), typed.Replace("\uFFFC", ""));
                 Document.EndUpdate();
             }
             finally { Document.Changed += DocumentChanged; }
             shown = now;
             if (Display() != now) Render();
-            Document.Selection = Document.CreateRange(box.SelectionStart, box.SelectionLength);
+            Document.Selection = Document.Rng(box.SelectionStart, box.SelectionStart + box.SelectionLength);
             ContentChanged?.Invoke(this, EventArgs.Empty);
         }
 
@@ -148,10 +139,10 @@ namespace DevExpress.XtraRichEdit
             try
             {
                 shown = Display();
-                int ss = Math.Min(box.SelectionStart, shown.Length);
+                int ss = Math.Min(box.SelectionStart, shown.Length), sl = Math.Min(box.SelectionLength, shown.Length - ss);
                 try { box.Rtf = Rtf(); } catch { }
                 if (box.Text.Replace("\r\n", "\n") != shown) box.Text = shown;
-                box.Select(ss, 0);
+                box.Select(ss, sl);
             }
             finally { rendering = false; }
         }

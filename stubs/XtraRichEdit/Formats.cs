@@ -18,7 +18,7 @@ using PIC = DocumentFormat.OpenXml.Drawing.Pictures;
 
 namespace DevExpress.XtraRichEdit
 {
-    public enum DocumentFormat { Undefined, PlainText, Rtf, Html, OpenXml, Doc, OpenDocument }
+    public enum DocumentFormat { PlainText, Rtf, OpenXml, Doc, OpenDocument }
 
     static class Formats
     {
@@ -133,7 +133,7 @@ namespace DevExpress.XtraRichEdit
             { DistanceFromTop = 0, DistanceFromBottom = 0, DistanceFromLeft = 0, DistanceFromRight = 0 });
         }
 
-        static T Border<T>(Bord b) where T : W.BorderType, new() => new T { Val = b.Style == TableBorderLineStyle.None ? W.BorderValues.Nil : b.Style == TableBorderLineStyle.Double ? W.BorderValues.Double : b.Style == TableBorderLineStyle.Dotted ? W.BorderValues.Dotted : b.Style == TableBorderLineStyle.Dashed ? W.BorderValues.Dashed : W.BorderValues.Single, Size = 4, Space = 0, Color = "000000" };
+        static T Border<T>(Bord b) where T : W.BorderType, new() => new T { Val = b.Style == TableBorderLineStyle.None ? W.BorderValues.None : b.Style == TableBorderLineStyle.Double ? W.BorderValues.Double : b.Style == TableBorderLineStyle.Dotted ? W.BorderValues.Dotted : b.Style == TableBorderLineStyle.Dashed ? W.BorderValues.Dashed : W.BorderValues.Single, Size = 4, Space = 0, Color = "000000" };
 
         static W.Table WriteTbl(MainDocumentPart main, Tbl t, ref int img)
         {
@@ -508,7 +508,6 @@ namespace DevExpress.XtraRichEdit
         public static void Save(Document d, Stream s, DocumentFormat f)
         {
             if (f == DocumentFormat.OpenXml) SaveDocx(d, s);
-            else if (f == DocumentFormat.PlainText) { var w = new StreamWriter(s); w.Write(d.Text); w.Flush(); }
             else throw new NotSupportedException($"O formato de arquivo {f} não é suportado para gravação.");
         }
     }
