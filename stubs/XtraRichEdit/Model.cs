@@ -238,18 +238,18 @@ namespace DevExpress.XtraRichEdit.API.Native
         internal DocumentRange InsertBlocks(int o, List<Blk> blocks)
         {
             int before = Total; o = Math.Max(0, Math.Min(o, before - 1));
-            var pi = At(o);
-            if (pi.T != null) { o = Flat().First(i => i.T == pi.T).S; Body.InsertRange(Body.IndexOf(pi.T), blocks); }
+            var pi = At(o); int s = o;
+            if (pi.T != null) { o = s = Flat().First(i => i.T == pi.T).S; Body.InsertRange(Body.IndexOf(pi.T), blocks); }
             else
             {
-                var x = pi.P; var y = Split(pi, o - pi.S);
+                var x = pi.P; var y = Split(pi, o - pi.S); s = o + 1;
                 if (blocks.LastOrDefault() is Par l && y.Len == 0) { y.R = l.R; y.F = l.F; y.M = l.M; y.S = y.S ?? l.S; blocks.RemoveAt(blocks.Count - 1); }
                 Body.InsertRange(Body.IndexOf(x) + 1, blocks);
-                if (x.Len == 0 && (blocks.FirstOrDefault() ?? y) is Par fp) { fp.S = fp.S ?? x.S; Body.Remove(x); }
+                if (x.Len == 0 && (blocks.FirstOrDefault() ?? y) is Par fp) { fp.S = fp.S ?? x.S; Body.Remove(x); s = o; }
             }
             flat = null; int d = Total - before;
             Shift(o, d); Touch();
-            return Rng(o, o + d);
+            return Rng(s, o + d);
         }
 
         internal List<Blk> CopyRange(int a, int b)
