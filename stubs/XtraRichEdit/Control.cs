@@ -68,8 +68,6 @@ namespace DevExpress.XtraRichEdit
             box.TextChanged += (s, e) => { if (!rendering) UserEdited(); };
             box.SelectionChanged += (s, e) => { if (rendering) return; Document.Selection = Document.Rng(box.SelectionStart, box.SelectionStart + box.SelectionLength); SelectionChanged?.Invoke(this, EventArgs.Empty); };
             box.DoubleClick += (s, e) => OnDoubleClick(e);
-            box.MouseDoubleClick += (s, e) => OnMouseDoubleClick(e);
-            box.KeyDown += (s, e) => OnKeyDown(e);
         }
 
         public Document Document { get; } = new Document();

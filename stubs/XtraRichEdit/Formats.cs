@@ -120,8 +120,8 @@ namespace DevExpress.XtraRichEdit
 
         static W.Drawing Drawing(OpenXmlPart part, Run r, int id)
         {
-            ImagePart ip = part is HeaderPart hp ? hp.AddImagePart(ImagePartType.Png) : ((MainDocumentPart)part).AddImagePart(ImagePartType.Png);
-            using (var ms = new MemoryStream()) { r.Img.Save(ms, ImageFormat.Png); ms.Position = 0; ip.FeedData(ms); }
+            var ip = part.AddNewPart<ImagePart>(r.Raw != null ? r.Type : "image/png", "rIdImg" + id);
+            using (var ms = new MemoryStream()) { if (r.Raw != null) ms.Write(r.Raw, 0, r.Raw.Length); else r.Img.Save(ms, ImageFormat.Png); ms.Position = 0; ip.FeedData(ms); }
             long cx = (long)(r.Sz.Width * 12700), cy = (long)(r.Sz.Height * 12700);
             return new W.Drawing(new DW.Inline(
                 new DW.Extent { Cx = cx, Cy = cy }, new DW.DocProperties { Id = (uint)id, Name = "Imagem " + id },
@@ -172,6 +172,7 @@ namespace DevExpress.XtraRichEdit
                 var def = new CFmt();
                 var dr = main.StyleDefinitionsPart?.Styles?.DocDefaults?.RunPropertiesDefault?.RunPropertiesBaseStyle;
                 if (dr != null) { def.Font = dr.RunFonts?.Ascii?.Value; if (dr.FontSize?.Val != null) def.Size = float.Parse(dr.FontSize.Val) / 2; }
+                styles = main.StyleDefinitionsPart?.Styles;
                 var blocks = new List<Blk>(); var secs = new List<Sec>();
                 bool newSec = false;
                 foreach (var e in Blocks(main.Document.Body))
@@ -281,24 +282,39 @@ namespace DevExpress.XtraRichEdit
             return f;
         }
 
+        [ThreadStatic] static W.Styles styles;
+
+        // The style named (or the default paragraph style), preceded by the styles it is based on.
+        static List<W.Style> Chain(string id)
+        {
+            var l = new List<W.Style>();
+            var st = styles?.Elements<W.Style>().FirstOrDefault(x => id != null ? x.StyleId?.Value == id : x.Type?.Value == W.StyleValues.Paragraph && x.Default?.Value == true);
+            while (st != null && l.Count < 10) { l.Insert(0, st); var b = st.BasedOn?.Val?.Value; st = b == null ? null : styles.Elements<W.Style>().FirstOrDefault(x => x.StyleId?.Value == b); }
+            return l;
+        }
+
         static Par ReadPar(OpenXmlPart part, W.Paragraph wp, CFmt def)
         {
-            var p = new Par(); var pp = wp.ParagraphProperties; var f = p.F;
-            if (pp != null)
+            var p = new Par(); var f = p.F;
+            var chain = Chain(wp.ParagraphProperties?.ParagraphStyleId?.Val?.Value);
+            foreach (var st in chain) def = ReadRPr(st.StyleRunProperties, def);
+            foreach (var pp in chain.Select(st => (OpenXmlElement)st.StyleParagraphProperties).Concat(new[] { wp.ParagraphProperties }).Where(x => x != null))
             {
-                var jc = pp.Justification?.Val?.Value;
-                f.Align = jc == W.JustificationValues.Center ? ParagraphAlignment.Center : jc == W.JustificationValues.Right || jc == W.JustificationValues.End ? ParagraphAlignment.Right : jc == W.JustificationValues.Both || jc == W.JustificationValues.Distribute ? ParagraphAlignment.Justify : ParagraphAlignment.Left;
-                var ind = pp.Indentation;
+                var jc = pp.GetFirstChild<W.Justification>()?.Val?.Value;
+                if (jc != null) f.Align = jc == W.JustificationValues.Center ? ParagraphAlignment.Center : jc == W.JustificationValues.Right || jc == W.JustificationValues.End ? ParagraphAlignment.Right : jc == W.JustificationValues.Both || jc == W.JustificationValues.Distribute ? ParagraphAlignment.Justify : ParagraphAlignment.Left;
+                var ind = pp.GetFirstChild<W.Indentation>();
                 if (ind != null)
                 {
-                    f.Left = Pt(ind.Left?.Value ?? ind.Start?.Value); f.Right = Pt(ind.Right?.Value ?? ind.End?.Value);
+                    if ((ind.Left ?? ind.Start) != null) f.Left = Pt(ind.Left?.Value ?? ind.Start?.Value);
+                    if ((ind.Right ?? ind.End) != null) f.Right = Pt(ind.Right?.Value ?? ind.End?.Value);
                     if (ind.FirstLine != null) { f.First = Pt(ind.FirstLine); f.FirstType = f.First != 0 ? ParagraphFirstLineIndent.Indented : 0; }
                     if (ind.Hanging != null) { f.First = Pt(ind.Hanging); f.FirstType = ParagraphFirstLineIndent.Hanging; }
                 }
-                var sp = pp.SpacingBetweenLines;
+                var sp = pp.GetFirstChild<W.SpacingBetweenLines>();
                 if (sp != null)
                 {
-                    f.Before = Pt(sp.Before); f.After = Pt(sp.After);
+                    if (sp.Before != null) f.Before = Pt(sp.Before);
+                    if (sp.After != null) f.After = Pt(sp.After);
                     if (sp.Line != null)
                     {
                         var rule = sp.LineRule?.Value;
@@ -306,19 +322,19 @@ namespace DevExpress.XtraRichEdit
                         else { var m = float.Parse(sp.Line) / 240f; f.LineMul = m; f.Spacing = m == 1 ? ParagraphLineSpacing.Single : m == 1.5f ? ParagraphLineSpacing.Sesquialteral : m == 2 ? ParagraphLineSpacing.Double : ParagraphLineSpacing.Multiple; }
                     }
                 }
-                f.PageBreak = pp.PageBreakBefore != null && pp.PageBreakBefore.Val?.Value != false;
-                f.KeepLines = pp.KeepLines != null && pp.KeepLines.Val?.Value != false;
-                f.Ctx = pp.ContextualSpacing != null && pp.ContextualSpacing.Val?.Value != false;
-                if (pp.Tabs != null)
-                    f.Tabs = pp.Tabs.Elements<W.TabStop>().Where(t => t.Val?.Value != W.TabStopValues.Clear).Select(t => new TabInfo
+                bool On(W.OnOffType e, bool was) => e == null ? was : e.Val?.Value != false;
+                f.PageBreak = On(pp.GetFirstChild<W.PageBreakBefore>(), f.PageBreak);
+                f.KeepLines = On(pp.GetFirstChild<W.KeepLines>(), f.KeepLines);
+                f.Ctx = On(pp.GetFirstChild<W.ContextualSpacing>(), f.Ctx);
+                if (pp.GetFirstChild<W.Tabs>() != null)
+                    f.Tabs = pp.GetFirstChild<W.Tabs>().Elements<W.TabStop>().Where(t => t.Val?.Value != W.TabStopValues.Clear).Select(t => new TabInfo
                     {
                         Position = (t.Position?.Value ?? 0) / 20f,
                         Alignment = t.Val?.Value == W.TabStopValues.Right ? TabAlignmentType.Right : t.Val?.Value == W.TabStopValues.Center ? TabAlignmentType.Center : t.Val?.Value == W.TabStopValues.Decimal ? TabAlignmentType.Decimal : TabAlignmentType.Left,
                         Leader = t.Leader?.Value == W.TabStopLeaderCharValues.Dot ? TabLeaderType.Dots : t.Leader?.Value == W.TabStopLeaderCharValues.Hyphen ? TabLeaderType.Hyphens : t.Leader?.Value == W.TabStopLeaderCharValues.Underscore ? TabLeaderType.Underline : TabLeaderType.None
                     }).ToList();
-                p.M = ReadRPr(pp.ParagraphMarkRunProperties, def);
             }
-            else p.M = def.C();
+            p.M = ReadRPr(wp.ParagraphProperties?.ParagraphMarkRunProperties, def);
             bool inInstr = false;
             foreach (var e in wp.Descendants())
             {
@@ -334,7 +350,7 @@ namespace DevExpress.XtraRichEdit
                     continue;
                 }
                 if (inInstr) continue;
-                var f2 = ReadRPr(wr.RunProperties, def);
+                var f2 = ReadRPr(wr.RunProperties, Chain(wr.RunProperties?.RunStyle?.Val?.Value ?? "\0").Aggregate(def, (a, st) => ReadRPr(st.StyleRunProperties, a)));
                 foreach (var c in wr.ChildElements)
                 {
                     string t = c is W.Text tx ? tx.Text : c is W.TabChar ? "\t" : c is W.Break br ? (br.Type?.Value == W.BreakValues.Page ? "\f" : "\v") : c is W.CarriageReturn ? "\v" : c is W.NoBreakHyphen ? "-" : null;
@@ -346,7 +362,7 @@ namespace DevExpress.XtraRichEdit
                         var img = ImageFrom(ms);
                         var ext = c.Descendants<DW.Extent>().FirstOrDefault();
                         var sz = ext != null ? new SizeF(ext.Cx / 12700f, ext.Cy / 12700f) : new SizeF(img.Width * 0.75f, img.Height * 0.75f);
-                        p.R.Add(new Run { T = "\uFFFC", Img = img, Sz = sz, F = f2 });
+                        p.R.Add(new Run { T = "\uFFFC", Img = img, Sz = sz, F = f2, Raw = ms.ToArray(), Type = ip.ContentType });
                     }
                 }
             }
@@ -499,7 +515,11 @@ namespace DevExpress.XtraRichEdit
                 case DocumentFormat.OpenXml: LoadDocx(d, s); break;
                 case DocumentFormat.OpenDocument: LoadOdt(d, s); break;
                 case DocumentFormat.Rtf: LoadRtf(d, new StreamReader(s, System.Text.Encoding.Default).ReadToEnd()); break;
-                case DocumentFormat.PlainText: LoadText(d, new StreamReader(s, true).ReadToEnd()); break;
+                case DocumentFormat.PlainText:
+                    var ms = new MemoryStream(); s.CopyTo(ms); var bytes = ms.ToArray(); string text;
+                    try { text = new System.Text.UTF8Encoding(false, true).GetString(bytes).TrimStart('\uFEFF'); }
+                    catch (System.Text.DecoderFallbackException) { text = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(bytes); }
+                    LoadText(d, text); break;
                 default: throw new NotSupportedException($"O formato de arquivo {f} (.doc do Word 97-2003) não é suportado. Salve o arquivo como .docx, .rtf, .odt ou .txt e importe novamente.");
             }
             d.Reset();

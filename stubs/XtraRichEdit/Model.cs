@@ -27,6 +27,7 @@ namespace DevExpress.XtraRichEdit.API.Native
     class Run
     {
         public string T = ""; public CFmt F; public Image Img; public SizeF Sz; public string Fld;
+        public byte[] Raw; public string Type;
         public Run C() { var r = (Run)MemberwiseClone(); r.F = F.C(); return r; }
     }
 
