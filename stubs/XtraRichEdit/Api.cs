@@ -376,7 +376,7 @@ namespace DevExpress.XtraRichEdit.API.Native
         public ParagraphProperties BeginUpdateParagraphs(DocumentRange r) => new ParagraphProperties(() => Paragraphs.Get(r).Select(p => p.P), () => Touch(false));
         public void EndUpdateParagraphs(ParagraphProperties pp) { }
         public DocumentRange AppendDocumentContent(DocumentRange r) => AppendDocumentContent(r, InsertOptions.KeepSourceFormatting);
-        public DocumentRange AppendDocumentContent(DocumentRange r, InsertOptions o) => InsertBlocks(Total - 1, r.Start.D.CopyRange(r.Start.O, r.End.O));
+        public DocumentRange AppendDocumentContent(DocumentRange r, InsertOptions o) => InsertBlocks(Total - 1, r.Start.D.CopyRange(r.Start.O, r.End.O), r.Start.D.Sec0);
 
         internal IEnumerable<int> Matches(string what, SearchOptions opt)
         {

@@ -85,7 +85,7 @@ namespace DevExpress.XtraRichEdit
         void DocumentChanged()
         {
             dirty = true;
-            if (IsHandleCreated && !queued) { queued = true; BeginInvoke((Action)(() => { queued = false; if (dirty && Visible) Render(); })); }
+            if (IsHandleCreated && !queued) { queued = true; BeginInvoke((Action)(() => { queued = false; if (dirty && Visible && !IsDisposed) Render(); })); }
             ContentChanged?.Invoke(this, EventArgs.Empty);
         }
 

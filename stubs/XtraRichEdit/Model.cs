@@ -130,13 +130,14 @@ namespace DevExpress.XtraRichEdit.API.Native
 
         internal DocumentRange Rng(int s, int e) => new DocumentRange(Pos(s), Pos(e));
 
-        void Shift(int at, int delta)
+        // Insert: positions at or after `at` move by delta. Delete of [at, end): positions inside go to `at`, after it move by delta.
+        void Shift(int at, int delta, int end = 0)
         {
             foreach (var w in positions)
                 if (w.TryGetTarget(out var p))
                 {
                     if (delta > 0 && p.O >= at) p.O += delta;
-                    else if (delta < 0) p.O = p.O >= at - delta ? p.O + delta : Math.Min(p.O, at);
+                    else if (delta < 0) p.O = p.O >= end ? p.O + delta : Math.Min(p.O, at);
                 }
         }
 
@@ -211,7 +212,7 @@ namespace DevExpress.XtraRichEdit.API.Native
 
         internal void Remove(int a, int len)
         {
-            int b = Math.Min(a + len, Total);
+            int before = Total, b = Math.Min(a + len, before);
             if (b <= a) return;
             var f = Flat();
             var gone = f.Where(i => i.T != null && f.Where(x => x.T == i.T).All(x => x.S >= a && x.End < b)).Select(i => i.T).Distinct().ToList();
@@ -232,11 +233,11 @@ namespace DevExpress.XtraRichEdit.API.Native
             }
             foreach (var t in gone) Body.Remove(t);
             if (Body.Count == 0 || !(Body.Last() is Par)) Body.Add(new Par());
-            flat = null; Shift(a, -(b - a)); Touch();
+            flat = null; Shift(a, Total - before, b); Touch();
         }
 
         // Inserts copies of whole blocks at offset o; the paragraph holding o is split around them.
-        internal DocumentRange InsertBlocks(int o, List<Blk> blocks)
+        internal DocumentRange InsertBlocks(int o, List<Blk> blocks, Sec page)
         {
             int before = Total; o = Math.Max(0, Math.Min(o, before - 1));
             var pi = At(o); int s = o;
@@ -246,7 +247,13 @@ namespace DevExpress.XtraRichEdit.API.Native
                 var x = pi.P; var y = Split(pi, o - pi.S); s = o + 1;
                 if (blocks.LastOrDefault() is Par l && y.Len == 0) { y.R = l.R; y.F = l.F; y.M = l.M; y.S = y.S ?? l.S; blocks.RemoveAt(blocks.Count - 1); }
                 Body.InsertRange(Body.IndexOf(x) + 1, blocks);
-                if (x.Len == 0 && (blocks.FirstOrDefault() ?? y) is Par fp) { fp.S = fp.S ?? x.S; Body.Remove(x); s = o; }
+                if (x.Len == 0 && (blocks.FirstOrDefault() ?? y) is Par fp)
+                {
+                    // Content poured into an empty section takes the source's page setup.
+                    var sec = x.S ?? (Body.IndexOf(x) == 0 ? Sec0 : null);
+                    if (sec != null) { var h = sec.Header; sec = page.C(); sec.Header = h; if (x.S == null) Sec0 = sec; }
+                    fp.S = fp.S ?? (x.S == null ? null : sec); Body.Remove(x); s = o;
+                }
             }
             flat = null; int d = Total - before;
             Shift(o, d); Touch();
