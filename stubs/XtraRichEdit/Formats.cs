@@ -412,39 +412,90 @@ namespace DevExpress.XtraRichEdit
                 }
                 sb.Append(c); i++;
             }
-            return System.Text.RegularExpressions.Regex.Replace(System.Text.RegularExpressions.Regex.Replace(sb.ToString(), @"\\cell(?![a-z])", @"\tab"), @"\\row(?![a-z])", @"\par");
+            var r = System.Text.RegularExpressions.Regex.Replace(sb.ToString(), @"\\cell((?:\s|\})*)\\row(?![a-z])", "$1\\par");
+            return System.Text.RegularExpressions.Regex.Replace(System.Text.RegularExpressions.Regex.Replace(r, @"\\cell(?![a-z])", @"\tab"), @"\\row(?![a-z])", @"\par");
+        }
+
+        // Reads the RTF control words for the text, the character format of each character and the
+        // paragraph alignment and indent; the RichTextBox's own text is used to check the result.
+        static (string text, List<CFmt> fmts, List<PFmt> pars) ScanRtf(string rtf)
+        {
+            var fonts = new Dictionary<int, string>(); var colors = new List<Color> { Color.Empty };
+            foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(rtf, @"\{\\f(\d+)[^{};]*?(?:\{[^}]*\}[^{};]*?)*\s([^\\{};]+);"))
+                fonts[int.Parse(m.Groups[1].Value)] = m.Groups[2].Value.Trim();
+            var ct = System.Text.RegularExpressions.Regex.Match(rtf, @"\{\\colortbl\s*;?([^}]*)\}");
+            foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(ct.Groups[1].Value, @"\\red(\d+)\\green(\d+)\\blue(\d+)"))
+                colors.Add(Color.FromArgb(int.Parse(m.Groups[1].Value), int.Parse(m.Groups[2].Value), int.Parse(m.Groups[3].Value)));
+            var sb = new System.Text.StringBuilder(); var fmts = new List<CFmt>(); var pars = new List<PFmt>();
+            var stack = new Stack<(CFmt, PFmt, bool)>(); var f = new CFmt(); var pf = new PFmt(); bool skip = false; int uskip = 0;
+            void Put(char c) { if (skip) return; if (uskip > 0) { uskip--; return; } if (c == '\n') pars.Add(pf.C()); sb.Append(c); fmts.Add(f.C()); }
+            foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(rtf, @"\\([a-z]+)(-?\d+)? ?|\\'([0-9a-fA-F]{2})|\\([^a-z])|([{}])|([^\\{}\r\n]+)"))
+            {
+                string w = m.Groups[1].Value; int n = m.Groups[2].Success ? int.Parse(m.Groups[2].Value) : 1;
+                if (m.Groups[5].Success)
+                {
+                    if (m.Value == "{") stack.Push((f.C(), pf.C(), skip)); else if (stack.Count > 0) (f, pf, skip) = stack.Pop();
+                    continue;
+                }
+                if (m.Groups[6].Success) { foreach (var c in m.Value) Put(c); continue; }
+                if (m.Groups[3].Success) { Put(System.Text.Encoding.GetEncoding(1252).GetString(new[] { Convert.ToByte(m.Groups[3].Value, 16) })[0]); continue; }
+                if (m.Groups[4].Success) { var c = m.Groups[4].Value[0]; if (c == '\\' || c == '{' || c == '}') Put(c); else if (c == '~') Put('\u00A0'); else if (c == '_') Put('-'); continue; }
+                switch (w)
+                {
+                    case "fonttbl": case "colortbl": case "stylesheet": case "info": case "header": case "footer": case "headerl": case "headerr": case "headerf": case "footerl": case "footerr": case "footerf": skip = true; break;
+                    case "u": Put((char)(n < 0 ? n + 65536 : n)); uskip = 1; break;
+                    case "par": case "line": case "sect": Put('\n'); break;
+                    case "tab": Put('\t'); break;
+                    case "emdash": Put('\u2014'); break; case "endash": Put('\u2013'); break; case "bullet": Put('\u2022'); break;
+                    case "lquote": Put('\u2018'); break; case "rquote": Put('\u2019'); break; case "ldblquote": Put('\u201C'); break; case "rdblquote": Put('\u201D'); break;
+                    case "plain": f = new CFmt(); break;
+                    case "b": f.Bold = n != 0; break;
+                    case "i": f.Italic = n != 0; break;
+                    case "caps": f.AllCaps = n != 0; break;
+                    case "ul": f.Underline = n != 0 ? UnderlineType.Single : 0; break;
+                    case "ulnone": f.Underline = 0; break;
+                    case "fs": f.Size = n / 2f; break;
+                    case "f": f.Font = fonts.TryGetValue(n, out var fn) ? fn : null; break;
+                    case "cf": f.Color = n < colors.Count ? colors[n] : Color.Empty; break;
+                    case "pard": pf = new PFmt(); break;
+                    case "qc": pf.Align = ParagraphAlignment.Center; break;
+                    case "qr": pf.Align = ParagraphAlignment.Right; break;
+                    case "qj": pf.Align = ParagraphAlignment.Justify; break;
+                    case "ql": pf.Align = ParagraphAlignment.Left; break;
+                    case "li": pf.Left = n / 20f; break;
+                    case "fi": pf.First = Math.Abs(n) / 20f; pf.FirstType = n > 0 ? ParagraphFirstLineIndent.Indented : n < 0 ? ParagraphFirstLineIndent.Hanging : 0; break;
+                    case "sb": pf.Before = n / 20f; break;
+                    case "sa": pf.After = n / 20f; break;
+                }
+            }
+            pars.Add(pf.C());
+            return (sb.ToString(), fmts, pars);
         }
 
         public static void LoadRtf(Document d, string rtf)
         {
             using (var rtb = new System.Windows.Forms.RichTextBox())
             {
-                var imgs = new List<Image>();
-                rtb.Rtf = PrepRtf(rtf, imgs);
-                var text = rtb.Text; var blocks = new List<Blk>(); int start = 0;
-                foreach (var line in text.Split('\n'))
+                var imgs = new List<Image>(); rtf = PrepRtf(rtf, imgs);
+                rtb.Rtf = rtf;
+                var text = rtb.Text.Replace("\r\n", "\n"); var blocks = new List<Blk>();
+                var scan = ScanRtf(rtf);
+                bool ok = scan.text.TrimEnd('\n') == text.TrimEnd('\n');
+                int start = 0; var lines = text.Split('\n');
+                for (int li = 0; li < lines.Length; li++)
                 {
-                    var p = new Par();
-                    rtb.Select(start, Math.Max(1, line.Length));
-                    p.F.Align = rtb.SelectionAlignment == System.Windows.Forms.HorizontalAlignment.Center ? ParagraphAlignment.Center : rtb.SelectionAlignment == System.Windows.Forms.HorizontalAlignment.Right ? ParagraphAlignment.Right : ParagraphAlignment.Left;
-                    p.F.Left = rtb.SelectionIndent * 0.75f;
-                    if (line.Length > 0 && rtb.SelectionFont != null) p.R.Add(new Run { T = line, F = FromFont(rtb.SelectionFont, rtb.SelectionColor) });
-                    else
-                        for (int i = 0; i < line.Length; i++)
-                        {
-                            rtb.Select(start + i, 1); var f = FromFont(rtb.SelectionFont, rtb.SelectionColor);
-                            if (p.R.Count > 0 && p.R.Last().F.Same(f)) p.R.Last().T += line[i]; else p.R.Add(new Run { T = line[i].ToString(), F = f });
-                        }
-                    p.M = p.R.FirstOrDefault()?.F.C() ?? new CFmt();
-                    for (int k = 0; k < p.R.Count; k++)
+                    var line = lines[li]; var p = new Par();
+                    if (ok && li < scan.pars.Count) p.F = scan.pars[li];
+                    else { rtb.Select(start, Math.Max(1, line.Length)); p.F.Align = rtb.SelectionAlignment == System.Windows.Forms.HorizontalAlignment.Center ? ParagraphAlignment.Center : rtb.SelectionAlignment == System.Windows.Forms.HorizontalAlignment.Right ? ParagraphAlignment.Right : ParagraphAlignment.Left; }
+                    var lf = ok || line.Length == 0 ? null : FromFont(rtb.SelectionFont, rtb.SelectionColor);
+                    for (int i = 0; i < line.Length; i++)
                     {
-                        int at = p.R[k].T.IndexOf('\uFFFC');
-                        if (at < 0 || imgs.Count == 0) continue;
-                        var r = p.R[k]; var img = imgs[0]; imgs.RemoveAt(0);
-                        var rest = new Run { T = r.T.Substring(at + 1), F = r.F.C() }; r.T = r.T.Substring(0, at);
-                        p.R.InsertRange(k + 1, new[] { new Run { T = "\uFFFC", Img = img, Sz = new SizeF(img.Width * 0.75f, img.Height * 0.75f), F = r.F.C() }, rest });
+                        var f = lf ?? scan.fmts[start + i];
+                        if (line[i] == '\uFFFC' && imgs.Count > 0) { var img = imgs[0]; imgs.RemoveAt(0); p.R.Add(new Run { T = "\uFFFC", Img = img, Sz = new SizeF(img.Width * 0.75f, img.Height * 0.75f), F = f.C() }); }
+                        else if (p.R.Count > 0 && p.R.Last().Img == null && p.R.Last().F.Same(f)) p.R.Last().T += line[i];
+                        else p.R.Add(new Run { T = line[i].ToString(), F = f.C() });
                     }
-                    p.R.RemoveAll(r => r.T.Length == 0);
+                    p.M = p.R.FirstOrDefault()?.F.C() ?? new CFmt();
                     blocks.Add(p); start += line.Length + 1;
                 }
                 d.Body = blocks; d.Sec0 = new Sec();
