@@ -113,7 +113,7 @@ namespace DevExpress.XtraRichEdit.API.Native
 
         internal DocumentPosition Pos(int o)
         {
-            var p = new DocumentPosition(this, Math.Max(0, Math.Min(o, Total - 1 < 0 ? 0 : Total)));
+            var p = new DocumentPosition(this, Math.Max(0, Math.Min(o, Total)));
             positions.Add(new WeakReference<DocumentPosition>(p));
             if (positions.Count > 4000) positions.RemoveAll(w => !w.TryGetTarget(out _));
             return p;
@@ -225,9 +225,11 @@ namespace DevExpress.XtraRichEdit.API.Native
                 {
                     int at = pi.Owner.IndexOf(p);
                     while (at + 1 < pi.Owner.Count && pi.Owner[at + 1] is Tbl t && gone.Contains(t)) pi.Owner.RemoveAt(at + 1);
-                    if (at + 1 < pi.Owner.Count && pi.Owner[at + 1] is Par n && f.First(x => x.P == n).S <= b + 0)
+                    // A paragraph deleted whole leaves the next one as it is; a partly deleted one takes in the next.
+                    if (at + 1 < pi.Owner.Count && pi.Owner[at + 1] is Par n)
                     {
-                        p.R.AddRange(n.R); p.F = n.F; p.M = n.M; pi.Owner.RemoveAt(at + 1);
+                        if (ls == 0) { n.S = n.S ?? p.S; pi.Owner.RemoveAt(at); }
+                        else { p.R.AddRange(n.R); p.F = n.F; p.M = n.M; pi.Owner.RemoveAt(at + 1); }
                     }
                 }
             }
