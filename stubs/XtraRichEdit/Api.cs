@@ -70,6 +70,7 @@ namespace DevExpress.XtraRichEdit.API.Native
         public float? SpacingBefore { get => One(f => f.Before); set => Set(f => f.Before = value ?? 0); }
         public float? SpacingAfter { get => One(f => f.After); set => Set(f => f.After = value ?? 0); }
         public float? LeftIndent { get => One(f => f.Left); set => Set(f => f.Left = value ?? 0); }
+        public float? RightIndent { get => One(f => f.Right); set => Set(f => f.Right = value ?? 0); }
         public float? FirstLineIndent { get => One(f => f.First); set => Set(f => f.First = value ?? 0); }
         public ParagraphFirstLineIndent? FirstLineIndentType { get => One(f => f.FirstType); set => Set(f => f.FirstType = value ?? 0); }
         public ParagraphLineSpacing? LineSpacingType { get => One(f => f.Spacing); set => Set(f => f.Spacing = value ?? 0); }
@@ -89,6 +90,7 @@ namespace DevExpress.XtraRichEdit.API.Native
         public new float SpacingBefore { get => P.F.Before; set => base.SpacingBefore = value; }
         public new float SpacingAfter { get => P.F.After; set => base.SpacingAfter = value; }
         public new float LeftIndent { get => P.F.Left; set => base.LeftIndent = value; }
+        public new float RightIndent { get => P.F.Right; set => base.RightIndent = value; }
         public new float FirstLineIndent { get => P.F.First; set => base.FirstLineIndent = value; }
         public new ParagraphFirstLineIndent FirstLineIndentType { get => P.F.FirstType; set => base.FirstLineIndentType = value; }
         public new ParagraphLineSpacing LineSpacingType { get => P.F.Spacing; set => base.LineSpacingType = value; }

@@ -538,22 +538,24 @@ namespace DevExpress.XtraRichEdit
                     Walk(e); Flush(); return p;
                 }
                 var blocks = new List<Blk>();
-                foreach (var e in body.Elements())
+                void Walk(XElement parent)
                 {
-                    if (e.Name == tn + "p" || e.Name == tn + "h") blocks.Add(P(e));
-                    else if (e.Name == tn + "list") blocks.AddRange(e.Descendants().Where(q => q.Name == tn + "p" || q.Name == tn + "h").Select(q => (Blk)P(q)));
-                    else if (e.Name == tb + "table")
-                    {
-                        var t = new Tbl();
-                        foreach (var r in e.Descendants(tb + "table-row"))
+                    foreach (var e in parent.Elements())
+                        if (e.Name == tn + "p" || e.Name == tn + "h") blocks.Add(P(e));
+                        else if (e.Name == tb + "table")
                         {
-                            var row = new Row();
-                            foreach (var c in r.Elements(tb + "table-cell")) { var cell = new Cell { P = c.Descendants().Where(q => q.Name == tn + "p" || q.Name == tn + "h").Select(q => (Blk)P(q)).ToList() }; if (cell.P.Count == 0) cell.P.Add(new Par()); row.C.Add(cell); }
-                            if (row.C.Count > 0) t.R.Add(row);
+                            var t = new Tbl();
+                            foreach (var r in e.Descendants(tb + "table-row"))
+                            {
+                                var row = new Row();
+                                foreach (var c in r.Elements(tb + "table-cell")) { var cell = new Cell { P = c.Descendants().Where(q => q.Name == tn + "p" || q.Name == tn + "h").Select(q => (Blk)P(q)).ToList() }; if (cell.P.Count == 0) cell.P.Add(new Par()); row.C.Add(cell); }
+                                if (row.C.Count > 0) t.R.Add(row);
+                            }
+                            if (t.R.Count > 0) blocks.Add(t);
                         }
-                        if (t.R.Count > 0) blocks.Add(t);
-                    }
+                        else if (e.Name.Namespace == tn && e.Name.LocalName != "sequence-decls" && e.Name.LocalName != "tracked-changes") Walk(e);
                 }
+                Walk(body);
                 if (blocks.Count == 0 || !(blocks.Last() is Par)) blocks.Add(new Par());
                 d.Body = blocks; d.Sec0 = new Sec();
             }
