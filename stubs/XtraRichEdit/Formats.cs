@@ -43,7 +43,7 @@ namespace DevExpress.XtraRichEdit
                         (lastPar.ParagraphProperties ?? lastPar.PrependChild(new W.ParagraphProperties())).Append(SectPr(main, secs[si++]));
                     }
                     if (b is Par q) body.Append(lastPar = WritePar(main, q, ref img));
-                    else body.Append(WriteTbl(main, (Tbl)b, ref img));
+                    else { var sc = secs[si]; body.Append(WriteTbl(main, (Tbl)b, ref img, (sc.Landscape ? Math.Max(sc.W, sc.H) : Math.Min(sc.W, sc.H)) - sc.ML - sc.MR)); }
                 }
                 body.Append(SectPr(main, secs[si]));
                 main.Document = new W.Document(body);
@@ -68,12 +68,12 @@ namespace DevExpress.XtraRichEdit
             return sp;
         }
 
-        static W.Paragraph WritePar(OpenXmlPartContainer main, Par p, ref int img, OpenXmlPart part = null)
+        static W.Paragraph WritePar(OpenXmlPartContainer main, Par p, ref int img, OpenXmlPart part = null, float maxTab = float.MaxValue)
         {
             var f = p.F; var pp = new W.ParagraphProperties();
             if (f.KeepLines) pp.Append(new W.KeepLines());
             if (f.PageBreak) pp.Append(new W.PageBreakBefore());
-            if (f.Tabs.Count > 0) pp.Append(new W.Tabs(f.Tabs.Select(t => new W.TabStop { Position = (int)(t.Position * 20), Val = t.Alignment == TabAlignmentType.Right ? W.TabStopValues.Right : t.Alignment == TabAlignmentType.Center ? W.TabStopValues.Center : t.Alignment == TabAlignmentType.Decimal ? W.TabStopValues.Decimal : W.TabStopValues.Left, Leader = t.Leader == TabLeaderType.Dots ? W.TabStopLeaderCharValues.Dot : t.Leader == TabLeaderType.Hyphens ? W.TabStopLeaderCharValues.Hyphen : t.Leader == TabLeaderType.Underline ? W.TabStopLeaderCharValues.Underscore : W.TabStopLeaderCharValues.None })));
+            if (f.Tabs.Count > 0) pp.Append(new W.Tabs(f.Tabs.Select(t => new W.TabStop { Position = (int)(Math.Min(t.Position, maxTab) * 20), Val = t.Alignment == TabAlignmentType.Right ? W.TabStopValues.Right : t.Alignment == TabAlignmentType.Center ? W.TabStopValues.Center : t.Alignment == TabAlignmentType.Decimal ? W.TabStopValues.Decimal : W.TabStopValues.Left, Leader = t.Leader == TabLeaderType.Dots ? W.TabStopLeaderCharValues.Dot : t.Leader == TabLeaderType.Hyphens ? W.TabStopLeaderCharValues.Hyphen : t.Leader == TabLeaderType.Underline ? W.TabStopLeaderCharValues.Underscore : W.TabStopLeaderCharValues.None })));
             var sp = new W.SpacingBetweenLines { Before = Tw(f.Before), After = Tw(f.After) };
             if (f.Spacing == ParagraphLineSpacing.Exactly || f.Spacing == ParagraphLineSpacing.AtLeast) { sp.Line = Tw(f.LineMul); sp.LineRule = f.Spacing == ParagraphLineSpacing.Exactly ? W.LineSpacingRuleValues.Exact : W.LineSpacingRuleValues.AtLeast; }
             else { sp.Line = ((int)(240 * (f.Spacing == ParagraphLineSpacing.Sesquialteral ? 1.5f : f.Spacing == ParagraphLineSpacing.Double ? 2 : f.Spacing == ParagraphLineSpacing.Multiple ? f.LineMul : 1))).ToString(); sp.LineRule = W.LineSpacingRuleValues.Auto; }
@@ -135,8 +135,16 @@ namespace DevExpress.XtraRichEdit
 
         static T Border<T>(Bord b) where T : W.BorderType, new() => new T { Val = b.Style == TableBorderLineStyle.None ? W.BorderValues.None : b.Style == TableBorderLineStyle.Double ? W.BorderValues.Double : b.Style == TableBorderLineStyle.Dotted ? W.BorderValues.Dotted : b.Style == TableBorderLineStyle.Dashed ? W.BorderValues.Dashed : W.BorderValues.Single, Size = 4, Space = 0, Color = "000000" };
 
-        static W.Table WriteTbl(MainDocumentPart main, Tbl t, ref int img)
+        // A row of fixed cell widths wider than the text area is fitted by narrowing its widest cell.
+        static W.Table WriteTbl(MainDocumentPart main, Tbl t, ref int img, float avail)
         {
+            var wd = new Dictionary<Cell, float>();
+            foreach (var r in t.R)
+            {
+                foreach (var c in r.C) wd[c] = c.W;
+                var big = r.C.OrderByDescending(c => c.W).First(); float over = r.C.Sum(c => c.W) - avail;
+                if (over > 0) wd[big] = Math.Max(36, big.W - over);
+            }
             var tp = new W.TableProperties(
                 new W.TableWidth { Width = t.FitWindow ? "5000" : "0", Type = t.FitWindow ? W.TableWidthUnitValues.Pct : W.TableWidthUnitValues.Auto },
                 new W.TableJustification { Val = t.Al == TableRowAlignment.Center ? W.TableRowAlignmentValues.Center : t.Al == TableRowAlignment.Right ? W.TableRowAlignmentValues.Right : W.TableRowAlignmentValues.Left },
@@ -145,17 +153,18 @@ namespace DevExpress.XtraRichEdit
                 new W.TableCellMarginDefault(new W.TopMargin { Width = Tw(t.TopPad), Type = W.TableWidthUnitValues.Dxa }, new W.TableCellLeftMargin { Width = (short)(t.LeftPad * 20), Type = W.TableWidthValues.Dxa }, new W.BottomMargin { Width = Tw(t.BottomPad), Type = W.TableWidthUnitValues.Dxa }, new W.TableCellRightMargin { Width = (short)(t.RightPad * 20), Type = W.TableWidthValues.Dxa }));
             var wt = new W.Table(tp);
             int cols = t.R.Max(r => r.C.Count);
-            wt.Append(new W.TableGrid(Enumerable.Range(0, cols).Select(i => new W.GridColumn { Width = Tw(t.R[0].C.Count > i && t.R[0].C[i].W > 0 ? t.R[0].C[i].W : 450f / cols) })));
+            wt.Append(new W.TableGrid(Enumerable.Range(0, cols).Select(i => new W.GridColumn { Width = Tw(t.R[0].C.Count > i && t.R[0].C[i].W > 0 ? wd[t.R[0].C[i]] : avail / cols) })));
             foreach (var r in t.R)
             {
                 var wr = new W.TableRow();
                 if (r.HT != HeightType.Auto) wr.Append(new W.TableRowProperties(new W.TableRowHeight { Val = (uint)(r.H * 20), HeightType = r.HT == HeightType.Exact ? W.HeightRuleValues.Exact : W.HeightRuleValues.AtLeast }));
                 foreach (var c in r.C)
                 {
-                    var cp = new W.TableCellProperties(new W.TableCellWidth { Width = c.W > 0 ? Tw(c.W) : "0", Type = c.W > 0 ? W.TableWidthUnitValues.Dxa : W.TableWidthUnitValues.Auto });
+                    var cp = new W.TableCellProperties(new W.TableCellWidth { Width = c.W > 0 ? Tw(wd[c]) : "0", Type = c.W > 0 ? W.TableWidthUnitValues.Dxa : W.TableWidthUnitValues.Auto });
                     if (c.B != null) cp.Append(new W.TableCellBorders(Border<W.TopBorder>(c.B.Top), Border<W.LeftBorder>(c.B.Left), Border<W.BottomBorder>(c.B.Bottom), Border<W.RightBorder>(c.B.Right)));
                     var wc = new W.TableCell(cp);
-                    foreach (Par p in c.P) wc.Append(WritePar(main, p, ref img));
+                    // A tab stop past the cell's edge is drawn at the edge.
+                    foreach (Par p in c.P) wc.Append(WritePar(main, p, ref img, null, c.W > 0 ? wd[c] - t.LeftPad - t.RightPad : float.MaxValue));
                     wr.Append(wc);
                 }
                 wt.Append(wr);
