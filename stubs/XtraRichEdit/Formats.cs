@@ -447,7 +447,7 @@ namespace DevExpress.XtraRichEdit
                     continue;
                 }
                 if (m.Groups[6].Success) { foreach (var c in m.Value) Put(c); continue; }
-                if (m.Groups[3].Success) { Put(System.Text.Encoding.GetEncoding(1252).GetString(new[] { Convert.ToByte(m.Groups[3].Value, 16) })[0]); continue; }
+                if (m.Groups[3].Success) { Put(Ansi.GetString(new[] { Convert.ToByte(m.Groups[3].Value, 16) })[0]); continue; }
                 if (m.Groups[4].Success) { var c = m.Groups[4].Value[0]; if (c == '\\' || c == '{' || c == '}') Put(c); else if (c == '~') Put('\u00A0'); else if (c == '_') Put('-'); continue; }
                 switch (w)
                 {
@@ -480,6 +480,8 @@ namespace DevExpress.XtraRichEdit
             pars.Add(pf.C());
             return (sb.ToString(), fmts, pars);
         }
+
+        static System.Text.Encoding Ansi { get { try { return System.Text.Encoding.GetEncoding(1252); } catch (NotSupportedException) { return System.Text.Encoding.GetEncoding("iso-8859-1"); } } }
 
         public static void LoadRtf(Document d, string rtf)
         {
@@ -576,7 +578,7 @@ namespace DevExpress.XtraRichEdit
             {
                 case DocumentFormat.OpenXml: LoadDocx(d, s); break;
                 case DocumentFormat.OpenDocument: LoadOdt(d, s); break;
-                case DocumentFormat.Rtf: LoadRtf(d, new StreamReader(s, System.Text.Encoding.Default).ReadToEnd()); break;
+                case DocumentFormat.Rtf: LoadRtf(d, new StreamReader(s, Ansi).ReadToEnd()); break;
                 case DocumentFormat.PlainText:
                     var ms = new MemoryStream(); s.CopyTo(ms); var bytes = ms.ToArray(); string text;
                     try { text = new System.Text.UTF8Encoding(false, true).GetString(bytes).TrimStart('\uFEFF'); }
