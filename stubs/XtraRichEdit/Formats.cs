@@ -18,7 +18,7 @@ using PIC = DocumentFormat.OpenXml.Drawing.Pictures;
 
 namespace DevExpress.XtraRichEdit
 {
-    public enum DocumentFormat { Undefined, PlainText, Rtf, Html, OpenXml, Doc, OpenDocument }
+    public enum DocumentFormat { PlainText, Rtf, OpenXml, Doc, OpenDocument }
 
     static class Formats
     {
@@ -43,7 +43,7 @@ namespace DevExpress.XtraRichEdit
                         (lastPar.ParagraphProperties ?? lastPar.PrependChild(new W.ParagraphProperties())).Append(SectPr(main, secs[si++]));
                     }
                     if (b is Par q) body.Append(lastPar = WritePar(main, q, ref img));
-                    else body.Append(WriteTbl(main, (Tbl)b, ref img));
+                    else { var sc = secs[si]; body.Append(WriteTbl(main, (Tbl)b, ref img, (sc.Landscape ? Math.Max(sc.W, sc.H) : Math.Min(sc.W, sc.H)) - sc.ML - sc.MR)); }
                 }
                 body.Append(SectPr(main, secs[si]));
                 main.Document = new W.Document(body);
@@ -68,12 +68,12 @@ namespace DevExpress.XtraRichEdit
             return sp;
         }
 
-        static W.Paragraph WritePar(OpenXmlPartContainer main, Par p, ref int img, OpenXmlPart part = null)
+        static W.Paragraph WritePar(OpenXmlPartContainer main, Par p, ref int img, OpenXmlPart part = null, float maxTab = float.MaxValue)
         {
             var f = p.F; var pp = new W.ParagraphProperties();
             if (f.KeepLines) pp.Append(new W.KeepLines());
             if (f.PageBreak) pp.Append(new W.PageBreakBefore());
-            if (f.Tabs.Count > 0) pp.Append(new W.Tabs(f.Tabs.Select(t => new W.TabStop { Position = (int)(t.Position * 20), Val = t.Alignment == TabAlignmentType.Right ? W.TabStopValues.Right : t.Alignment == TabAlignmentType.Center ? W.TabStopValues.Center : t.Alignment == TabAlignmentType.Decimal ? W.TabStopValues.Decimal : W.TabStopValues.Left, Leader = t.Leader == TabLeaderType.Dots ? W.TabStopLeaderCharValues.Dot : t.Leader == TabLeaderType.Hyphens ? W.TabStopLeaderCharValues.Hyphen : t.Leader == TabLeaderType.Underline ? W.TabStopLeaderCharValues.Underscore : W.TabStopLeaderCharValues.None })));
+            if (f.Tabs.Count > 0) pp.Append(new W.Tabs(f.Tabs.Select(t => new W.TabStop { Position = (int)(Math.Min(t.Position, maxTab) * 20), Val = t.Alignment == TabAlignmentType.Right ? W.TabStopValues.Right : t.Alignment == TabAlignmentType.Center ? W.TabStopValues.Center : t.Alignment == TabAlignmentType.Decimal ? W.TabStopValues.Decimal : W.TabStopValues.Left, Leader = t.Leader == TabLeaderType.Dots ? W.TabStopLeaderCharValues.Dot : t.Leader == TabLeaderType.Hyphens ? W.TabStopLeaderCharValues.Hyphen : t.Leader == TabLeaderType.Underline ? W.TabStopLeaderCharValues.Underscore : W.TabStopLeaderCharValues.None })));
             var sp = new W.SpacingBetweenLines { Before = Tw(f.Before), After = Tw(f.After) };
             if (f.Spacing == ParagraphLineSpacing.Exactly || f.Spacing == ParagraphLineSpacing.AtLeast) { sp.Line = Tw(f.LineMul); sp.LineRule = f.Spacing == ParagraphLineSpacing.Exactly ? W.LineSpacingRuleValues.Exact : W.LineSpacingRuleValues.AtLeast; }
             else { sp.Line = ((int)(240 * (f.Spacing == ParagraphLineSpacing.Sesquialteral ? 1.5f : f.Spacing == ParagraphLineSpacing.Double ? 2 : f.Spacing == ParagraphLineSpacing.Multiple ? f.LineMul : 1))).ToString(); sp.LineRule = W.LineSpacingRuleValues.Auto; }
@@ -120,8 +120,8 @@ namespace DevExpress.XtraRichEdit
 
         static W.Drawing Drawing(OpenXmlPart part, Run r, int id)
         {
-            ImagePart ip = part is HeaderPart hp ? hp.AddImagePart(ImagePartType.Png) : ((MainDocumentPart)part).AddImagePart(ImagePartType.Png);
-            using (var ms = new MemoryStream()) { r.Img.Save(ms, ImageFormat.Png); ms.Position = 0; ip.FeedData(ms); }
+            var ip = part.AddNewPart<ImagePart>(r.Raw != null ? r.Type : "image/png", "rIdImg" + id);
+            using (var ms = new MemoryStream()) { if (r.Raw != null) ms.Write(r.Raw, 0, r.Raw.Length); else r.Img.Save(ms, ImageFormat.Png); ms.Position = 0; ip.FeedData(ms); }
             long cx = (long)(r.Sz.Width * 12700), cy = (long)(r.Sz.Height * 12700);
             return new W.Drawing(new DW.Inline(
                 new DW.Extent { Cx = cx, Cy = cy }, new DW.DocProperties { Id = (uint)id, Name = "Imagem " + id },
@@ -133,10 +133,18 @@ namespace DevExpress.XtraRichEdit
             { DistanceFromTop = 0, DistanceFromBottom = 0, DistanceFromLeft = 0, DistanceFromRight = 0 });
         }
 
-        static T Border<T>(Bord b) where T : W.BorderType, new() => new T { Val = b.Style == TableBorderLineStyle.None ? W.BorderValues.Nil : b.Style == TableBorderLineStyle.Double ? W.BorderValues.Double : b.Style == TableBorderLineStyle.Dotted ? W.BorderValues.Dotted : b.Style == TableBorderLineStyle.Dashed ? W.BorderValues.Dashed : W.BorderValues.Single, Size = 4, Space = 0, Color = "000000" };
+        static T Border<T>(Bord b) where T : W.BorderType, new() => new T { Val = b.Style == TableBorderLineStyle.None ? W.BorderValues.None : b.Style == TableBorderLineStyle.Double ? W.BorderValues.Double : b.Style == TableBorderLineStyle.Dotted ? W.BorderValues.Dotted : b.Style == TableBorderLineStyle.Dashed ? W.BorderValues.Dashed : W.BorderValues.Single, Size = 4, Space = 0, Color = "000000" };
 
-        static W.Table WriteTbl(MainDocumentPart main, Tbl t, ref int img)
+        // A row of fixed cell widths wider than the text area is fitted by narrowing its widest cell.
+        static W.Table WriteTbl(MainDocumentPart main, Tbl t, ref int img, float avail)
         {
+            var wd = new Dictionary<Cell, float>();
+            foreach (var r in t.R)
+            {
+                foreach (var c in r.C) wd[c] = c.W;
+                var big = r.C.OrderByDescending(c => c.W).First(); float over = r.C.Sum(c => c.W) - avail;
+                if (over > 0) wd[big] = Math.Max(36, big.W - over);
+            }
             var tp = new W.TableProperties(
                 new W.TableWidth { Width = t.FitWindow ? "5000" : "0", Type = t.FitWindow ? W.TableWidthUnitValues.Pct : W.TableWidthUnitValues.Auto },
                 new W.TableJustification { Val = t.Al == TableRowAlignment.Center ? W.TableRowAlignmentValues.Center : t.Al == TableRowAlignment.Right ? W.TableRowAlignmentValues.Right : W.TableRowAlignmentValues.Left },
@@ -145,17 +153,18 @@ namespace DevExpress.XtraRichEdit
                 new W.TableCellMarginDefault(new W.TopMargin { Width = Tw(t.TopPad), Type = W.TableWidthUnitValues.Dxa }, new W.TableCellLeftMargin { Width = (short)(t.LeftPad * 20), Type = W.TableWidthValues.Dxa }, new W.BottomMargin { Width = Tw(t.BottomPad), Type = W.TableWidthUnitValues.Dxa }, new W.TableCellRightMargin { Width = (short)(t.RightPad * 20), Type = W.TableWidthValues.Dxa }));
             var wt = new W.Table(tp);
             int cols = t.R.Max(r => r.C.Count);
-            wt.Append(new W.TableGrid(Enumerable.Range(0, cols).Select(i => new W.GridColumn { Width = Tw(t.R[0].C.Count > i && t.R[0].C[i].W > 0 ? t.R[0].C[i].W : 450f / cols) })));
+            wt.Append(new W.TableGrid(Enumerable.Range(0, cols).Select(i => new W.GridColumn { Width = Tw(t.R[0].C.Count > i && t.R[0].C[i].W > 0 ? wd[t.R[0].C[i]] : avail / cols) })));
             foreach (var r in t.R)
             {
                 var wr = new W.TableRow();
                 if (r.HT != HeightType.Auto) wr.Append(new W.TableRowProperties(new W.TableRowHeight { Val = (uint)(r.H * 20), HeightType = r.HT == HeightType.Exact ? W.HeightRuleValues.Exact : W.HeightRuleValues.AtLeast }));
                 foreach (var c in r.C)
                 {
-                    var cp = new W.TableCellProperties(new W.TableCellWidth { Width = c.W > 0 ? Tw(c.W) : "0", Type = c.W > 0 ? W.TableWidthUnitValues.Dxa : W.TableWidthUnitValues.Auto });
+                    var cp = new W.TableCellProperties(new W.TableCellWidth { Width = c.W > 0 ? Tw(wd[c]) : "0", Type = c.W > 0 ? W.TableWidthUnitValues.Dxa : W.TableWidthUnitValues.Auto });
                     if (c.B != null) cp.Append(new W.TableCellBorders(Border<W.TopBorder>(c.B.Top), Border<W.LeftBorder>(c.B.Left), Border<W.BottomBorder>(c.B.Bottom), Border<W.RightBorder>(c.B.Right)));
                     var wc = new W.TableCell(cp);
-                    foreach (Par p in c.P) wc.Append(WritePar(main, p, ref img));
+                    // A tab stop past the cell's edge is drawn at the edge.
+                    foreach (Par p in c.P) wc.Append(WritePar(main, p, ref img, null, c.W > 0 ? wd[c] - t.LeftPad - t.RightPad : float.MaxValue));
                     wr.Append(wc);
                 }
                 wt.Append(wr);
@@ -172,6 +181,7 @@ namespace DevExpress.XtraRichEdit
                 var def = new CFmt();
                 var dr = main.StyleDefinitionsPart?.Styles?.DocDefaults?.RunPropertiesDefault?.RunPropertiesBaseStyle;
                 if (dr != null) { def.Font = dr.RunFonts?.Ascii?.Value; if (dr.FontSize?.Val != null) def.Size = float.Parse(dr.FontSize.Val) / 2; }
+                styles = main.StyleDefinitionsPart?.Styles;
                 var blocks = new List<Blk>(); var secs = new List<Sec>();
                 bool newSec = false;
                 foreach (var e in Blocks(main.Document.Body))
@@ -281,24 +291,39 @@ namespace DevExpress.XtraRichEdit
             return f;
         }
 
+        [ThreadStatic] static W.Styles styles;
+
+        // The style named (or the default paragraph style), preceded by the styles it is based on.
+        static List<W.Style> Chain(string id)
+        {
+            var l = new List<W.Style>();
+            var st = styles?.Elements<W.Style>().FirstOrDefault(x => id != null ? x.StyleId?.Value == id : x.Type?.Value == W.StyleValues.Paragraph && x.Default?.Value == true);
+            while (st != null && l.Count < 10) { l.Insert(0, st); var b = st.BasedOn?.Val?.Value; st = b == null ? null : styles.Elements<W.Style>().FirstOrDefault(x => x.StyleId?.Value == b); }
+            return l;
+        }
+
         static Par ReadPar(OpenXmlPart part, W.Paragraph wp, CFmt def)
         {
-            var p = new Par(); var pp = wp.ParagraphProperties; var f = p.F;
-            if (pp != null)
+            var p = new Par(); var f = p.F;
+            var chain = Chain(wp.ParagraphProperties?.ParagraphStyleId?.Val?.Value);
+            foreach (var st in chain) def = ReadRPr(st.StyleRunProperties, def);
+            foreach (var pp in chain.Select(st => (OpenXmlElement)st.StyleParagraphProperties).Concat(new[] { wp.ParagraphProperties }).Where(x => x != null))
             {
-                var jc = pp.Justification?.Val?.Value;
-                f.Align = jc == W.JustificationValues.Center ? ParagraphAlignment.Center : jc == W.JustificationValues.Right || jc == W.JustificationValues.End ? ParagraphAlignment.Right : jc == W.JustificationValues.Both || jc == W.JustificationValues.Distribute ? ParagraphAlignment.Justify : ParagraphAlignment.Left;
-                var ind = pp.Indentation;
+                var jc = pp.GetFirstChild<W.Justification>()?.Val?.Value;
+                if (jc != null) f.Align = jc == W.JustificationValues.Center ? ParagraphAlignment.Center : jc == W.JustificationValues.Right || jc == W.JustificationValues.End ? ParagraphAlignment.Right : jc == W.JustificationValues.Both || jc == W.JustificationValues.Distribute ? ParagraphAlignment.Justify : ParagraphAlignment.Left;
+                var ind = pp.GetFirstChild<W.Indentation>();
                 if (ind != null)
                 {
-                    f.Left = Pt(ind.Left?.Value ?? ind.Start?.Value); f.Right = Pt(ind.Right?.Value ?? ind.End?.Value);
+                    if ((ind.Left ?? ind.Start) != null) f.Left = Pt(ind.Left?.Value ?? ind.Start?.Value);
+                    if ((ind.Right ?? ind.End) != null) f.Right = Pt(ind.Right?.Value ?? ind.End?.Value);
                     if (ind.FirstLine != null) { f.First = Pt(ind.FirstLine); f.FirstType = f.First != 0 ? ParagraphFirstLineIndent.Indented : 0; }
                     if (ind.Hanging != null) { f.First = Pt(ind.Hanging); f.FirstType = ParagraphFirstLineIndent.Hanging; }
                 }
-                var sp = pp.SpacingBetweenLines;
+                var sp = pp.GetFirstChild<W.SpacingBetweenLines>();
                 if (sp != null)
                 {
-                    f.Before = Pt(sp.Before); f.After = Pt(sp.After);
+                    if (sp.Before != null) f.Before = Pt(sp.Before);
+                    if (sp.After != null) f.After = Pt(sp.After);
                     if (sp.Line != null)
                     {
                         var rule = sp.LineRule?.Value;
@@ -306,19 +331,19 @@ namespace DevExpress.XtraRichEdit
                         else { var m = float.Parse(sp.Line) / 240f; f.LineMul = m; f.Spacing = m == 1 ? ParagraphLineSpacing.Single : m == 1.5f ? ParagraphLineSpacing.Sesquialteral : m == 2 ? ParagraphLineSpacing.Double : ParagraphLineSpacing.Multiple; }
                     }
                 }
-                f.PageBreak = pp.PageBreakBefore != null && pp.PageBreakBefore.Val?.Value != false;
-                f.KeepLines = pp.KeepLines != null && pp.KeepLines.Val?.Value != false;
-                f.Ctx = pp.ContextualSpacing != null && pp.ContextualSpacing.Val?.Value != false;
-                if (pp.Tabs != null)
-                    f.Tabs = pp.Tabs.Elements<W.TabStop>().Where(t => t.Val?.Value != W.TabStopValues.Clear).Select(t => new TabInfo
+                bool On(W.OnOffType e, bool was) => e == null ? was : e.Val?.Value != false;
+                f.PageBreak = On(pp.GetFirstChild<W.PageBreakBefore>(), f.PageBreak);
+                f.KeepLines = On(pp.GetFirstChild<W.KeepLines>(), f.KeepLines);
+                f.Ctx = On(pp.GetFirstChild<W.ContextualSpacing>(), f.Ctx);
+                if (pp.GetFirstChild<W.Tabs>() != null)
+                    f.Tabs = pp.GetFirstChild<W.Tabs>().Elements<W.TabStop>().Where(t => t.Val?.Value != W.TabStopValues.Clear).Select(t => new TabInfo
                     {
                         Position = (t.Position?.Value ?? 0) / 20f,
                         Alignment = t.Val?.Value == W.TabStopValues.Right ? TabAlignmentType.Right : t.Val?.Value == W.TabStopValues.Center ? TabAlignmentType.Center : t.Val?.Value == W.TabStopValues.Decimal ? TabAlignmentType.Decimal : TabAlignmentType.Left,
                         Leader = t.Leader?.Value == W.TabStopLeaderCharValues.Dot ? TabLeaderType.Dots : t.Leader?.Value == W.TabStopLeaderCharValues.Hyphen ? TabLeaderType.Hyphens : t.Leader?.Value == W.TabStopLeaderCharValues.Underscore ? TabLeaderType.Underline : TabLeaderType.None
                     }).ToList();
-                p.M = ReadRPr(pp.ParagraphMarkRunProperties, def);
             }
-            else p.M = def.C();
+            p.M = ReadRPr(wp.ParagraphProperties?.ParagraphMarkRunProperties, def);
             bool inInstr = false;
             foreach (var e in wp.Descendants())
             {
@@ -334,7 +359,7 @@ namespace DevExpress.XtraRichEdit
                     continue;
                 }
                 if (inInstr) continue;
-                var f2 = ReadRPr(wr.RunProperties, def);
+                var f2 = ReadRPr(wr.RunProperties, Chain(wr.RunProperties?.RunStyle?.Val?.Value ?? "\0").Aggregate(def, (a, st) => ReadRPr(st.StyleRunProperties, a)));
                 foreach (var c in wr.ChildElements)
                 {
                     string t = c is W.Text tx ? tx.Text : c is W.TabChar ? "\t" : c is W.Break br ? (br.Type?.Value == W.BreakValues.Page ? "\f" : "\v") : c is W.CarriageReturn ? "\v" : c is W.NoBreakHyphen ? "-" : null;
@@ -346,7 +371,7 @@ namespace DevExpress.XtraRichEdit
                         var img = ImageFrom(ms);
                         var ext = c.Descendants<DW.Extent>().FirstOrDefault();
                         var sz = ext != null ? new SizeF(ext.Cx / 12700f, ext.Cy / 12700f) : new SizeF(img.Width * 0.75f, img.Height * 0.75f);
-                        p.R.Add(new Run { T = "\uFFFC", Img = img, Sz = sz, F = f2 });
+                        p.R.Add(new Run { T = "\uFFFC", Img = img, Sz = sz, F = f2, Raw = ms.ToArray(), Type = ip.ContentType });
                     }
                 }
             }
@@ -396,39 +421,92 @@ namespace DevExpress.XtraRichEdit
                 }
                 sb.Append(c); i++;
             }
-            return System.Text.RegularExpressions.Regex.Replace(System.Text.RegularExpressions.Regex.Replace(sb.ToString(), @"\\cell(?![a-z])", @"\tab"), @"\\row(?![a-z])", @"\par");
+            var r = System.Text.RegularExpressions.Regex.Replace(sb.ToString(), @"\\cell((?:\s|\})*)\\row(?![a-z])", "$1\\par");
+            return System.Text.RegularExpressions.Regex.Replace(System.Text.RegularExpressions.Regex.Replace(r, @"\\cell(?![a-z])", @"\tab"), @"\\row(?![a-z])", @"\par");
         }
+
+        // Reads the RTF control words for the text, the character format of each character and the
+        // paragraph alignment and indent; the RichTextBox's own text is used to check the result.
+        static (string text, List<CFmt> fmts, List<PFmt> pars) ScanRtf(string rtf)
+        {
+            var fonts = new Dictionary<int, string>(); var colors = new List<Color> { Color.Empty };
+            foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(rtf, @"\{\\f(\d+)[^{};]*?(?:\{[^}]*\}[^{};]*?)*\s([^\\{};]+);"))
+                fonts[int.Parse(m.Groups[1].Value)] = m.Groups[2].Value.Trim();
+            var ct = System.Text.RegularExpressions.Regex.Match(rtf, @"\{\\colortbl\s*;?([^}]*)\}");
+            foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(ct.Groups[1].Value, @"\\red(\d+)\\green(\d+)\\blue(\d+)"))
+                colors.Add(Color.FromArgb(int.Parse(m.Groups[1].Value), int.Parse(m.Groups[2].Value), int.Parse(m.Groups[3].Value)));
+            var sb = new System.Text.StringBuilder(); var fmts = new List<CFmt>(); var pars = new List<PFmt>();
+            var stack = new Stack<(CFmt, PFmt, bool)>(); var f = new CFmt(); var pf = new PFmt(); bool skip = false; int uskip = 0;
+            void Put(char c) { if (skip) return; if (uskip > 0) { uskip--; return; } if (c == '\n') pars.Add(pf.C()); sb.Append(c); fmts.Add(f.C()); }
+            foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(rtf, @"\\([a-z]+)(-?\d+)? ?|\\'([0-9a-fA-F]{2})|\\([^a-z])|([{}])|([^\\{}\r\n]+)"))
+            {
+                string w = m.Groups[1].Value; int n = m.Groups[2].Success ? int.Parse(m.Groups[2].Value) : 1;
+                if (m.Groups[5].Success)
+                {
+                    if (m.Value == "{") stack.Push((f.C(), pf.C(), skip)); else if (stack.Count > 0) (f, pf, skip) = stack.Pop();
+                    continue;
+                }
+                if (m.Groups[6].Success) { foreach (var c in m.Value) Put(c); continue; }
+                if (m.Groups[3].Success) { Put(Ansi.GetString(new[] { Convert.ToByte(m.Groups[3].Value, 16) })[0]); continue; }
+                if (m.Groups[4].Success) { var c = m.Groups[4].Value[0]; if (c == '\\' || c == '{' || c == '}') Put(c); else if (c == '~') Put('\u00A0'); else if (c == '_') Put('-'); continue; }
+                switch (w)
+                {
+                    case "fonttbl": case "colortbl": case "stylesheet": case "info": case "header": case "footer": case "headerl": case "headerr": case "headerf": case "footerl": case "footerr": case "footerf": skip = true; break;
+                    case "u": Put((char)(n < 0 ? n + 65536 : n)); uskip = 1; break;
+                    case "par": case "line": case "sect": Put('\n'); break;
+                    case "tab": Put('\t'); break;
+                    case "emdash": Put('\u2014'); break; case "endash": Put('\u2013'); break; case "bullet": Put('\u2022'); break;
+                    case "lquote": Put('\u2018'); break; case "rquote": Put('\u2019'); break; case "ldblquote": Put('\u201C'); break; case "rdblquote": Put('\u201D'); break;
+                    case "plain": f = new CFmt(); break;
+                    case "b": f.Bold = n != 0; break;
+                    case "i": f.Italic = n != 0; break;
+                    case "caps": f.AllCaps = n != 0; break;
+                    case "ul": f.Underline = n != 0 ? UnderlineType.Single : 0; break;
+                    case "ulnone": f.Underline = 0; break;
+                    case "fs": f.Size = n / 2f; break;
+                    case "f": f.Font = fonts.TryGetValue(n, out var fn) ? fn : null; break;
+                    case "cf": f.Color = n < colors.Count ? colors[n] : Color.Empty; break;
+                    case "pard": pf = new PFmt(); break;
+                    case "qc": pf.Align = ParagraphAlignment.Center; break;
+                    case "qr": pf.Align = ParagraphAlignment.Right; break;
+                    case "qj": pf.Align = ParagraphAlignment.Justify; break;
+                    case "ql": pf.Align = ParagraphAlignment.Left; break;
+                    case "li": pf.Left = n / 20f; break;
+                    case "fi": pf.First = Math.Abs(n) / 20f; pf.FirstType = n > 0 ? ParagraphFirstLineIndent.Indented : n < 0 ? ParagraphFirstLineIndent.Hanging : 0; break;
+                    case "sb": pf.Before = n / 20f; break;
+                    case "sa": pf.After = n / 20f; break;
+                }
+            }
+            pars.Add(pf.C());
+            return (sb.ToString(), fmts, pars);
+        }
+
+        static System.Text.Encoding Ansi { get { try { return System.Text.Encoding.GetEncoding(1252); } catch (NotSupportedException) { return System.Text.Encoding.GetEncoding("iso-8859-1"); } } }
 
         public static void LoadRtf(Document d, string rtf)
         {
             using (var rtb = new System.Windows.Forms.RichTextBox())
             {
-                var imgs = new List<Image>();
-                rtb.Rtf = PrepRtf(rtf, imgs);
-                var text = rtb.Text; var blocks = new List<Blk>(); int start = 0;
-                foreach (var line in text.Split('\n'))
+                var imgs = new List<Image>(); rtf = PrepRtf(rtf, imgs);
+                rtb.Rtf = rtf;
+                var text = rtb.Text.Replace("\r\n", "\n"); var blocks = new List<Blk>();
+                var scan = ScanRtf(rtf);
+                bool ok = scan.text.TrimEnd('\n') == text.TrimEnd('\n');
+                int start = 0; var lines = text.Split('\n');
+                for (int li = 0; li < lines.Length; li++)
                 {
-                    var p = new Par();
-                    rtb.Select(start, Math.Max(1, line.Length));
-                    p.F.Align = rtb.SelectionAlignment == System.Windows.Forms.HorizontalAlignment.Center ? ParagraphAlignment.Center : rtb.SelectionAlignment == System.Windows.Forms.HorizontalAlignment.Right ? ParagraphAlignment.Right : ParagraphAlignment.Left;
-                    p.F.Left = rtb.SelectionIndent * 0.75f;
-                    if (line.Length > 0 && rtb.SelectionFont != null) p.R.Add(new Run { T = line, F = FromFont(rtb.SelectionFont, rtb.SelectionColor) });
-                    else
-                        for (int i = 0; i < line.Length; i++)
-                        {
-                            rtb.Select(start + i, 1); var f = FromFont(rtb.SelectionFont, rtb.SelectionColor);
-                            if (p.R.Count > 0 && p.R.Last().F.Same(f)) p.R.Last().T += line[i]; else p.R.Add(new Run { T = line[i].ToString(), F = f });
-                        }
-                    p.M = p.R.FirstOrDefault()?.F.C() ?? new CFmt();
-                    for (int k = 0; k < p.R.Count; k++)
+                    var line = lines[li]; var p = new Par();
+                    if (ok && li < scan.pars.Count) p.F = scan.pars[li];
+                    else { rtb.Select(start, Math.Max(1, line.Length)); p.F.Align = rtb.SelectionAlignment == System.Windows.Forms.HorizontalAlignment.Center ? ParagraphAlignment.Center : rtb.SelectionAlignment == System.Windows.Forms.HorizontalAlignment.Right ? ParagraphAlignment.Right : ParagraphAlignment.Left; }
+                    var lf = ok || line.Length == 0 ? null : FromFont(rtb.SelectionFont, rtb.SelectionColor);
+                    for (int i = 0; i < line.Length; i++)
                     {
-                        int at = p.R[k].T.IndexOf('\uFFFC');
-                        if (at < 0 || imgs.Count == 0) continue;
-                        var r = p.R[k]; var img = imgs[0]; imgs.RemoveAt(0);
-                        var rest = new Run { T = r.T.Substring(at + 1), F = r.F.C() }; r.T = r.T.Substring(0, at);
-                        p.R.InsertRange(k + 1, new[] { new Run { T = "\uFFFC", Img = img, Sz = new SizeF(img.Width * 0.75f, img.Height * 0.75f), F = r.F.C() }, rest });
+                        var f = lf ?? scan.fmts[start + i];
+                        if (line[i] == '\uFFFC' && imgs.Count > 0) { var img = imgs[0]; imgs.RemoveAt(0); p.R.Add(new Run { T = "\uFFFC", Img = img, Sz = new SizeF(img.Width * 0.75f, img.Height * 0.75f), F = f.C() }); }
+                        else if (p.R.Count > 0 && p.R.Last().Img == null && p.R.Last().F.Same(f)) p.R.Last().T += line[i];
+                        else p.R.Add(new Run { T = line[i].ToString(), F = f.C() });
                     }
-                    p.R.RemoveAll(r => r.T.Length == 0);
+                    p.M = p.R.FirstOrDefault()?.F.C() ?? new CFmt();
                     blocks.Add(p); start += line.Length + 1;
                 }
                 d.Body = blocks; d.Sec0 = new Sec();
@@ -471,22 +549,24 @@ namespace DevExpress.XtraRichEdit
                     Walk(e); Flush(); return p;
                 }
                 var blocks = new List<Blk>();
-                foreach (var e in body.Elements())
+                void Walk(XElement parent)
                 {
-                    if (e.Name == tn + "p" || e.Name == tn + "h") blocks.Add(P(e));
-                    else if (e.Name == tn + "list") blocks.AddRange(e.Descendants().Where(q => q.Name == tn + "p" || q.Name == tn + "h").Select(q => (Blk)P(q)));
-                    else if (e.Name == tb + "table")
-                    {
-                        var t = new Tbl();
-                        foreach (var r in e.Descendants(tb + "table-row"))
+                    foreach (var e in parent.Elements())
+                        if (e.Name == tn + "p" || e.Name == tn + "h") blocks.Add(P(e));
+                        else if (e.Name == tb + "table")
                         {
-                            var row = new Row();
-                            foreach (var c in r.Elements(tb + "table-cell")) { var cell = new Cell { P = c.Descendants().Where(q => q.Name == tn + "p" || q.Name == tn + "h").Select(q => (Blk)P(q)).ToList() }; if (cell.P.Count == 0) cell.P.Add(new Par()); row.C.Add(cell); }
-                            if (row.C.Count > 0) t.R.Add(row);
+                            var t = new Tbl();
+                            foreach (var r in e.Descendants(tb + "table-row"))
+                            {
+                                var row = new Row();
+                                foreach (var c in r.Elements(tb + "table-cell")) { var cell = new Cell { P = c.Descendants().Where(q => q.Name == tn + "p" || q.Name == tn + "h").Select(q => (Blk)P(q)).ToList() }; if (cell.P.Count == 0) cell.P.Add(new Par()); row.C.Add(cell); }
+                                if (row.C.Count > 0) t.R.Add(row);
+                            }
+                            if (t.R.Count > 0) blocks.Add(t);
                         }
-                        if (t.R.Count > 0) blocks.Add(t);
-                    }
+                        else if (e.Name.Namespace == tn && e.Name.LocalName != "sequence-decls" && e.Name.LocalName != "tracked-changes") Walk(e);
                 }
+                Walk(body);
                 if (blocks.Count == 0 || !(blocks.Last() is Par)) blocks.Add(new Par());
                 d.Body = blocks; d.Sec0 = new Sec();
             }
@@ -498,8 +578,12 @@ namespace DevExpress.XtraRichEdit
             {
                 case DocumentFormat.OpenXml: LoadDocx(d, s); break;
                 case DocumentFormat.OpenDocument: LoadOdt(d, s); break;
-                case DocumentFormat.Rtf: LoadRtf(d, new StreamReader(s, System.Text.Encoding.Default).ReadToEnd()); break;
-                case DocumentFormat.PlainText: LoadText(d, new StreamReader(s, true).ReadToEnd()); break;
+                case DocumentFormat.Rtf: LoadRtf(d, new StreamReader(s, Ansi).ReadToEnd()); break;
+                case DocumentFormat.PlainText:
+                    var ms = new MemoryStream(); s.CopyTo(ms); var bytes = ms.ToArray(); string text;
+                    try { text = new System.Text.UTF8Encoding(false, true).GetString(bytes).TrimStart('\uFEFF'); }
+                    catch (System.Text.DecoderFallbackException) { text = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(bytes); }
+                    LoadText(d, text); break;
                 default: throw new NotSupportedException($"O formato de arquivo {f} (.doc do Word 97-2003) não é suportado. Salve o arquivo como .docx, .rtf, .odt ou .txt e importe novamente.");
             }
             d.Reset();
@@ -508,7 +592,6 @@ namespace DevExpress.XtraRichEdit
         public static void Save(Document d, Stream s, DocumentFormat f)
         {
             if (f == DocumentFormat.OpenXml) SaveDocx(d, s);
-            else if (f == DocumentFormat.PlainText) { var w = new StreamWriter(s); w.Write(d.Text); w.Flush(); }
             else throw new NotSupportedException($"O formato de arquivo {f} não é suportado para gravação.");
         }
     }
