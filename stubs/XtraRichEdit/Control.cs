@@ -12,7 +12,7 @@ using DevExpress.XtraRichEdit.API.Native;
 
 namespace DevExpress.XtraRichEdit.API.Layout
 {
-    public enum LayoutType { InlinePictureBox, Table }
+    public enum LayoutType { InlinePictureBox, Table, Row }
 
     public class LayoutElement
     {

@@ -1,0 +1,112 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using FormatterDevExpress.FORM;
+using FormatterDevExpress.MODEL;
+
+namespace Formatter.Tests
+{
+    /// <summary>
+    /// Responde às caixas de mensagem e aos diálogos modais que o programa abre, como um usuário faria,
+    /// e guarda o texto de cada mensagem.
+    /// </summary>
+    public static class Dialogos
+    {
+        public static readonly List<string> Mensagens = new List<string>();
+        public static readonly Queue<DialogResult> Respostas = new Queue<DialogResult>();
+        private static readonly Dictionary<Type, Action<Form>> _acoes = new Dictionary<Type, Action<Form>>();
+        private static readonly HashSet<Form> _tratados = new HashSet<Form>();
+        private static Timer _timer;
+
+        public static void Iniciar()
+        {
+            Mensagens.Clear();
+            Respostas.Clear();
+            _acoes.Clear();
+            if (_timer != null) return;
+            _timer = new Timer { Interval = 50 };
+            _timer.Tick += (s, e) => Verificar();
+            _timer.Start();
+        }
+
+        /// <summary>Quando um diálogo do tipo T abrir, executa a ação sobre ele (uma vez).</summary>
+        public static void AoAbrir<T>(Action<T> acao) where T : Form => _acoes[typeof(T)] = f => acao((T)f);
+
+        private static void Verificar()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (form.GetType().Name == "MessageBoxForm")
+                {
+                    Mensagens.Add((string)form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form));
+                    form.DialogResult = Respostas.Count > 0 ? Respostas.Dequeue() : DialogResult.OK;
+                }
+                else if (_acoes.TryGetValue(form.GetType(), out var acao) && form.Modal && _tratados.Add(form))
+                {
+                    _acoes.Remove(form.GetType());
+                    acao(form);
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// A janela principal do programa, aberta uma vez para todos os testes.
+    /// </summary>
+    public static class Programa
+    {
+        private static FormFormatter _form;
+
+        public static FormFormatter Janela
+        {
+            get
+            {
+                if (_form == null)
+                {
+                    Dialogos.Iniciar();
+                    _form = new FormFormatter();
+                    _form.Show();
+                    Application.DoEvents();
+                }
+                Dialogos.Iniciar();
+                return _form;
+            }
+        }
+
+        /// <summary>Chama um método (em geral um tratador de evento) privado do objeto.</summary>
+        public static object Invocar(object alvo, string metodo, params object[] argumentos)
+        {
+            var m = alvo.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public);
+            try
+            {
+                return m.Invoke(m.IsStatic ? null : alvo, argumentos);
+            }
+            catch (TargetInvocationException ex)
+            {
+                throw ex.InnerException;
+            }
+        }
+
+        public static T Campo<T>(object alvo, string nome) =>
+            (T)alvo.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(alvo);
+
+        /// <summary>Cria um projeto pelo diálogo Novo e o seleciona na lista da faixa de opções, como o usuário.</summary>
+        public static ProjetoModel CriarESelecionarProjeto(string nome)
+        {
+            var janela = Janela;
+            Dialogos.AoAbrir<FormNovoProjeto>(f =>
+            {
+                var uc = f.Controls.Find("textBoxNomeProjeto", true).Single();
+                uc.Text = nome;
+                Invocar(uc.Parent, "botaoCriarProjeto_Click", null, EventArgs.Empty);
+            });
+            Invocar(janela, "barButtonItemNovoProjeto_ItemClick", null, null);
+            var projeto = ((List<ProjetoModel>)janela.repositoryItemLookUpEditProjeto.DataSource).Last(p => p.NomeProjeto == nome);
+            janela.barEditItemProjeto.EditValue = projeto.IdProjeto;
+            Application.DoEvents();
+            return SessaoUsuario.Projeto;
+        }
+    }
+}

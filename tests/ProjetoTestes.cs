@@ -1,0 +1,96 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using FormatterDevExpress.DAL;
+using FormatterDevExpress.FORM;
+using FormatterDevExpress.MODEL;
+using Xunit;
+
+namespace Formatter.Tests
+{
+    [Collection("Programa")]
+    public class ProjetoTestes
+    {
+        [Fact]
+        public void JanelaPrincipalAbreComEstadosDoBanco()
+        {
+            var janela = Programa.Janela;
+            Assert.True(janela.Visible);
+            var estados = new EstadoDal().ListarEstados();
+            Assert.Equal(27, estados.Rows.Count);
+            Assert.NotEmpty(new CidadeDal().ListarCidadesDoEstado("RJ").Rows);
+            Assert.True(Directory.Exists(Path.Combine(SessaoUsuario.DiretorioFormatter, "DISSERTACAO_PARTES", "PRE_TEXTUAL", "CAPA")));
+        }
+
+        [Fact]
+        public void CriarProjetoAparecenaListaESelecionaloAtivaAsFases()
+        {
+            var janela = Programa.Janela;
+            var nome = "Projeto " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var projeto = Programa.CriarESelecionarProjeto(nome);
+
+            Assert.Equal(nome, projeto.NomeProjeto);
+            Assert.Contains(new ProjetoDal().BuscarListaTodosProjetos(), p => p.NomeProjeto == nome);
+            Assert.Equal(nome, janela.Text);
+            Assert.True(Programa.Campo<DevExpress.XtraBars.BarButtonItem>(janela, "barButtonItemExcluirProjeto").Enabled);
+        }
+
+        [Fact]
+        public void NomeEmBrancoERecusado()
+        {
+            var janela = Programa.Janela;
+            var antes = new ProjetoDal().BuscarListaTodosProjetos().Count;
+            Dialogos.AoAbrir<FormNovoProjeto>(f =>
+            {
+                var caixa = f.Controls.Find("textBoxNomeProjeto", true).Single();
+                caixa.Text = "   ";
+                Programa.Invocar(caixa.Parent, "botaoCriarProjeto_Click", null, EventArgs.Empty);
+                Programa.Invocar(caixa.Parent, "botaoCancelarCriacaoProjeto_Click", null, EventArgs.Empty);
+            });
+            Programa.Invocar(janela, "barButtonItemNovoProjeto_ItemClick", null, null);
+
+            Assert.Contains("É necessário informar um nome para o novo projeto.", Dialogos.Mensagens);
+            Assert.Equal(antes, new ProjetoDal().BuscarListaTodosProjetos().Count);
+        }
+
+        [Fact]
+        public void ExcluirProjetoRemoveLinhasEArquivos()
+        {
+            var janela = Programa.Janela;
+            var projeto = Programa.CriarESelecionarProjeto("Excluir " + Guid.NewGuid().ToString("N").Substring(0, 6));
+            var arquivo = Path.Combine(SessaoUsuario.DiretorioFormatter, "DISSERTACAO_PARTES", "PRE_TEXTUAL", "DEDICATORIA", $"{projeto.IdProjeto}_{projeto.NomeProjeto}_DEDICATORIA.docx");
+            janela.richEditControlDedicatoria.Document.AppendText("Aos meus pais.");
+            janela.richEditControlDedicatoria.SaveDocument(arquivo, DevExpress.XtraRichEdit.DocumentFormat.OpenXml);
+
+            Dialogos.Respostas.Enqueue(System.Windows.Forms.DialogResult.Yes);
+            Programa.Invocar(janela, "barButtonItemExcluirProjeto_ItemClick", null, null);
+
+            Assert.Contains("Projeto excluído com sucesso.", Dialogos.Mensagens);
+            Assert.DoesNotContain(new ProjetoDal().BuscarListaTodosProjetos(), p => p.IdProjeto == projeto.IdProjeto);
+            Assert.DoesNotContain((List<ProjetoModel>)janela.repositoryItemLookUpEditProjeto.DataSource, p => p.IdProjeto == projeto.IdProjeto);
+            Assert.False(File.Exists(arquivo));
+            Assert.False(Programa.Campo<DevExpress.XtraBars.BarButtonItem>(janela, "barButtonItemExcluirProjeto").Enabled);
+        }
+
+        [Fact]
+        public void LimparDiretoriosApagaOsArquivosDasPartes()
+        {
+            Programa.Janela.ToString();
+            var arquivo = Path.Combine(SessaoUsuario.DiretorioFormatter, "DISSERTACAO_PARTES", "POS_TEXTUAL", "ANEXO", "0_Limpar_ANEXO.docx");
+            File.WriteAllText(arquivo, "x");
+            Dialogos.AoAbrir<FormNovoProjeto>(f =>
+            {
+                var caixa = f.Controls.Find("textBoxNomeProjeto", true).Single();
+                Dialogos.Respostas.Enqueue(System.Windows.Forms.DialogResult.Yes);
+                Programa.Invocar(caixa.Parent, "botaoLimparDiretorioDissertacao_Click", null, EventArgs.Empty);
+                f.Close();
+            });
+            Programa.Invocar(Programa.Janela, "barButtonItemNovoProjeto_ItemClick", null, null);
+
+            Assert.False(File.Exists(arquivo));
+            Assert.Contains(Dialogos.Mensagens, m => m.Contains("- 0_Limpar_ANEXO.docx apagado."));
+        }
+    }
+}
