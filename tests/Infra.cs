@@ -46,10 +46,18 @@ namespace Formatter.Tests
                 else if (_acoes.TryGetValue(form.GetType(), out var acao) && form.Modal && _tratados.Add(form))
                 {
                     _acoes.Remove(form.GetType());
-                    acao(form);
+                    // Fora do Tick: o timer não dispara de novo enquanto o seu tratador roda.
+                    form.BeginInvoke(new Action(() => acao(form)));
                 }
             }
         }
+    }
+
+    /// <summary>Cada teste começa sem mensagens nem respostas pendentes.</summary>
+    [Xunit.Collection("Programa")]
+    public abstract class TesteBase
+    {
+        protected TesteBase() => Dialogos.Iniciar();
     }
 
     /// <summary>
@@ -70,7 +78,6 @@ namespace Formatter.Tests
                     _form.Show();
                     Application.DoEvents();
                 }
-                Dialogos.Iniciar();
                 return _form;
             }
         }

@@ -10,8 +10,7 @@ using Xunit;
 
 namespace Formatter.Tests
 {
-    [Collection("Programa")]
-    public class ProjetoTestes
+    public class ProjetoTestes : TesteBase
     {
         [Fact]
         public void JanelaPrincipalAbreComEstadosDoBanco()
