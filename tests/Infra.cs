@@ -99,6 +99,9 @@ namespace Formatter.Tests
         public static T Campo<T>(object alvo, string nome) =>
             (T)alvo.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(alvo);
 
+        /// <summary>Relê a lista de projetos da faixa de opções, como o programa faz depois de gravar uma parte.</summary>
+        public static void CarregarProjetosSalvos() => Janela.CarregarProjetosSalvosEmMemoria();
+
         /// <summary>Cria um projeto pelo diálogo Novo e o seleciona na lista da faixa de opções, como o usuário.</summary>
         public static ProjetoModel CriarESelecionarProjeto(string nome)
         {

@@ -55,6 +55,30 @@ namespace Formatter.Tests
         }
 
         [Fact]
+        public void SelecionarProjetoCarregaAsPartesSalvasENaoAsDoProjetoAnterior()
+        {
+            var janela = Programa.Janela;
+            var a = Programa.CriarESelecionarProjeto("A " + Guid.NewGuid().ToString("N").Substring(0, 6));
+            new CapaDal().InserirCapa(new CapaModel { IdProjeto = a.IdProjeto, Universidade = "Universidade A", Titulo = "Titulo A", Cidade = "RIO DE JANEIRO", Estado = "RJ", Mes = "Março", Ano = "2024" });
+            var documento = new DevExpress.XtraRichEdit.RichEditControl();
+            documento.Document.AppendText("Aos meus pais.");
+            documento.SaveDocument(Path.Combine(SessaoUsuario.DiretorioFormatter, "DISSERTACAO_PARTES", "PRE_TEXTUAL", "DEDICATORIA", $"{a.IdProjeto}_{a.NomeProjeto}_DEDICATORIA.docx"), DevExpress.XtraRichEdit.DocumentFormat.OpenXml);
+            var b = Programa.CriarESelecionarProjeto("B " + Guid.NewGuid().ToString("N").Substring(0, 6));
+            new CapaDal().InserirCapa(new CapaModel { IdProjeto = b.IdProjeto, Universidade = "Universidade B", Titulo = "Titulo B", Cidade = "RIO DE JANEIRO", Estado = "RJ", Mes = "Março", Ano = "2024" });
+            Programa.CarregarProjetosSalvos();
+
+            janela.barEditItemProjeto.EditValue = a.IdProjeto;
+            var capa = Programa.Campo<FormatterDevExpress.USER_CONTROL.UserControlCapa>(janela, "_userControlCapa");
+            Assert.Equal("Universidade A", capa.textBoxUniversidade.Text);
+            Assert.Contains("Aos meus pais.", janela.richEditControlDedicatoria.Document.Text);
+
+            janela.barEditItemProjeto.EditValue = b.IdProjeto;
+            var resumo = Programa.Campo<FormatterDevExpress.USER_CONTROL.UserControlResumo>(janela, "_userControlResumo");
+            Assert.Equal("Titulo B", resumo.textBoxTitulo.Text);
+            Assert.DoesNotContain("Aos meus pais.", janela.richEditControlDedicatoria.Document.Text);
+        }
+
+        [Fact]
         public void ExcluirProjetoRemoveLinhasEArquivos()
         {
             var janela = Programa.Janela;

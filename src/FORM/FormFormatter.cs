@@ -347,6 +347,8 @@ namespace FormatterDevExpress.FORM
             // projetoSelecionado argument, so they would load the previous project's lists if this
             // order were swapped.
             SessaoUsuario.Projeto = projetoSelecionado;
+            InformacaoComum.CarregarInformacoesComunsDaCapa(projetoSelecionado.Capa);
+            InformacaoComum.CarregarInformacoesComunsDaFolhaDeRosto(projetoSelecionado.FolhaDeRosto);
             SessaoUsuario.IniciarStatusCapitulos();
             ArmazenarTelaPrincipalNaSessaoDeUsuario();
             SessaoUsuario.CarreagarNomeProjetoNoFormFormatter();
