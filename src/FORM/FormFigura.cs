@@ -191,6 +191,7 @@ namespace FormatterDevExpress.FORM
             foreach (var imagemModel in this.ListaImagemModel)
             {
                 imagemModel.IdProjeto = SessaoUsuario.Projeto.IdProjeto;
+                imagemModel.PaginaFigura = this.RichEditControlCapitulos.ObterNumeroPagina(TipoElementoLista.Figura, imagemModel.ImagemDevExpress);
 
                 listaFiguraDal.InserirFigura(imagemModel);
             }

@@ -125,6 +125,7 @@ namespace FormatterDevExpress.FORM
             {
                 // Throws if no project is loaded. The click handler logs it.
                 tabelaModel.IdProjeto = SessaoUsuario.Projeto.IdProjeto;
+                tabelaModel.PaginaTabela = RichEditControlCapitulos.ObterNumeroPagina(TipoElementoLista.Tabela, tabelaModel.Tabela);
                 listaTabelaDal.InserirTabela(tabelaModel);
             }
 

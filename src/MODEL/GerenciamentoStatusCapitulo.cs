@@ -22,9 +22,7 @@ namespace FormatterDevExpress.MODEL
             StatusCapituloModel statusCapituloModel = new StatusCapituloModel() { IdStatusCapitulo = idStatusCapitulo, IdProjeto = SessaoUsuario.Projeto.IdProjeto, TextoFormatado = textoFormatado, FiguraFormatado = figuraFormatado, TabelaFormatado = tabelaFormatado };
             StatusCapituloDal statusCapituloDalInsErt = new StatusCapituloDal();
 
-            // Whether to insert or update depends on the project's IdStatusCapitulo field, not on
-            // whether a row was found above.
-            if (SessaoUsuario.Projeto.IdStatusCapitulo == 0)
+            if (statusCapitulo == null)
             {
                 statusCapituloDalInsErt.InserirStatusCapitulo(statusCapituloModel);
             }
