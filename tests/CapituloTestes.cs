@@ -59,7 +59,7 @@ namespace Formatter.Tests
                 var grade = (DataGridView)f.gridControlParagrafos.Controls[0];
                 linhas = (List<ComponenteCapitulo>)f.gridControlParagrafos.DataSource;
                 for (int i = 0; i < linhas.Count; i++)
-                    if (char.IsDigit(linhas[i].TextoParagrafoCapitulo[0]) && !linhas[i].ETabelaCapitulo)
+                    if (char.IsDigit(linhas[i].TextoParagrafoCapitulo.FirstOrDefault()) && !linhas[i].ETabelaCapitulo)
                     {
                         grade.CurrentCell = grade.Rows[i].Cells["ETituloCapitulo"];
                         grade.CurrentCell.Value = true;
