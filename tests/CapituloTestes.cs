@@ -32,9 +32,10 @@ namespace Formatter.Tests
 
         static IEnumerable<Control> Todos(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Todos(k)));
 
-        /// <summary>"Importar Texto": escolhe o arquivo na caixa de abertura como o usuário (digita o nome, clica Open).</summary>
+        /// <summary>Na aba Textual, "Importar Texto": escolhe o arquivo na caixa de abertura como o usuário (digita o nome, clica Open).</summary>
         static void Importar(string caminho)
         {
+            Programa.Campo<DevExpress.XtraTab.XtraTabControl>(Janela, "xtraTabControlFases").SelectedTabPage = Programa.Campo<DevExpress.XtraTab.XtraTabPage>(Janela, "xtraTabPageTextual");
             using (var t = new Timer { Interval = 50 })
             {
                 t.Tick += (s, e) =>
@@ -48,6 +49,7 @@ namespace Formatter.Tests
                 t.Start();
                 Programa.Invocar(Janela, "botaoCarregarTextoCapitulo_Click", null, EventArgs.Empty);
             }
+            Application.DoEvents();
         }
 
         /// <summary>Duplo clique no editor; na grade marca como título cada linha de texto numerada; "Gerar Capitulos".</summary>
@@ -222,7 +224,7 @@ namespace Formatter.Tests
             var d = Carregar(ArquivoCapitulo(projeto));
             var tabela = d.Tables[1];
             int primeiro = d.Paragraphs.Get(tabela.Range)[0].Index;
-            Assert.Equal("Tabela 2. Dados 2", d.GetText(d.Paragraphs[primeiro - 1].Range));
+            Assert.Equal("Tabela 2. Dados 2", d.GetText(d.Paragraphs[primeiro - 2].Range));
             Assert.Equal("Fonte: Elaborado pelo Autor", d.GetText(d.Paragraphs[d.Paragraphs.Get(tabela.Range).Last().Index + 2].Range));
             var celula = tabela.Rows[0].Cells[0];
             Assert.Equal((TableBorderLineStyle.Single, TableBorderLineStyle.Single, TableBorderLineStyle.None), (celula.Borders.Top.LineStyle, celula.Borders.Bottom.LineStyle, celula.Borders.Left.LineStyle));
@@ -243,7 +245,6 @@ namespace Formatter.Tests
             NovoProjeto();
             CadastrarReferencia();
             Importar(Dados("capitulos.txt"));
-            Programa.Campo<DevExpress.XtraTab.XtraTabControl>(Janela, "xtraTabControlFases").SelectedTabPage = Programa.Campo<DevExpress.XtraTab.XtraTabPage>(Janela, "xtraTabPageTextual");
             var caixa = (RichTextBox)Editor.Controls[0];
             caixa.Select(caixa.Text.IndexOf(" do TXT"), 0);
 
