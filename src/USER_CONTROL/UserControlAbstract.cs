@@ -111,6 +111,7 @@ namespace FormatterDevExpress.USER_CONTROL
 
             // RECARREGA O CONJUNTO DE PROJETOS DA BASE DE DADOS
             SessaoUsuario.FormFormatter.CarregarProjetosSalvosEmMemoria();
+            SessaoUsuario.AtualizarProjeto();
 
             //Criando o arquivo do Abstract
             abstractModel.GerarArquivoAbstract();

@@ -72,6 +72,7 @@ namespace FormatterDevExpress.USER_CONTROL
 
             // RECARREGA O CONJUNTO DE PROJETOS DA BASE DE DADOS
             SessaoUsuario.FormFormatter.CarregarProjetosSalvosEmMemoria();
+            SessaoUsuario.AtualizarProjeto();
 
             //Criando o arquivo dos Agradecimentos
             agradecimentoModel.GerarArquivoAgradecimentos();

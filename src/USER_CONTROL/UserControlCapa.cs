@@ -169,6 +169,7 @@ namespace FormatterDevExpress.USER_CONTROL
             InformacaoComum.CarregarInformacoesComunsDaCapa(capaModel);
 
             SessaoUsuario.FormFormatter.CarregarProjetosSalvosEmMemoria();
+            SessaoUsuario.AtualizarProjeto();
 
             // The file is generated only after the cover is saved and the in-memory projects are
             // reloaded.

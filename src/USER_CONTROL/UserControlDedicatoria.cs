@@ -67,6 +67,7 @@ namespace FormatterDevExpress.USER_CONTROL
 
 
             SessaoUsuario.FormFormatter.CarregarProjetosSalvosEmMemoria();
+            SessaoUsuario.AtualizarProjeto();
             dedicatoria.GerarArquivoDedicatoria();
         }
         private bool CampoDedicatoriaPreenchido()

@@ -63,6 +63,7 @@ namespace FormatterDevExpress.USER_CONTROL
             }
 
             SessaoUsuario.FormFormatter.CarregarProjetosSalvosEmMemoria();
+            SessaoUsuario.AtualizarProjeto();
             epigrafe.GerarArquivoEpigrafe();
         }
 

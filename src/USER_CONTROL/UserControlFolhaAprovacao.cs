@@ -113,6 +113,7 @@ namespace FormatterDevExpress.USER_CONTROL
             }
             
             SessaoUsuario.FormFormatter.CarregarProjetosSalvosEmMemoria();
+            SessaoUsuario.AtualizarProjeto();
             folhaAprovacao.GerarArquivoFolhaDeAprovacao();
         }
         /// <summary>

@@ -132,6 +132,7 @@ namespace FormatterDevExpress.USER_CONTROL
             // projects were reloaded from this model.
             InformacaoComum.CarregarInformacoesComunsDaFolhaDeRosto(folhaRosto);
             SessaoUsuario.FormFormatter.CarregarProjetosSalvosEmMemoria();
+            SessaoUsuario.AtualizarProjeto();
             folhaRosto.CerarArquivoFolhaDeRosto();
         }
 

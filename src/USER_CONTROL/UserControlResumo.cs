@@ -132,6 +132,7 @@ namespace FormatterDevExpress.USER_CONTROL
             }
 
             SessaoUsuario.FormFormatter.CarregarProjetosSalvosEmMemoria();
+            SessaoUsuario.AtualizarProjeto();
             resumoModel.GerarArquivoResumo();
         }
 
