@@ -185,7 +185,7 @@ namespace FormatterDevExpress.USER_CONTROL
 
             // The entry is stored at once, so the Siglas button finds it when it reloads the list
             // from the database.
-            new SiglasDal().InserirSigla(siglaModelNovaSigla);
+            siglaModelNovaSigla.IdSigla = new SiglasDal().InserirSigla(siglaModelNovaSigla);
 
             this.ListaSiglas.Add(siglaModelNovaSigla);
 

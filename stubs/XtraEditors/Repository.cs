@@ -86,6 +86,7 @@ namespace DevExpress.Utils
             if (linha == null || string.IsNullOrEmpty(campo)) return null;
             if (linha is DataRowView drv) linha = drv.Row;
             if (linha is DataRow dr) return dr.Table.Columns.Contains(campo) ? dr[campo] : null;
+            if (linha is string || linha.GetType().IsPrimitive) return campo == "Column" ? linha : null;
             return TypeDescriptor.GetProperties(linha).Find(campo, true)?.GetValue(linha);
         }
 

@@ -1,6 +1,7 @@
 // Stand-in written from this program's calls: a grid of the DataSource rows, drawn by a DataGridView.
 using System;
 using System.Collections.Generic;
+using System.Collections.Specialized;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
@@ -31,7 +32,18 @@ namespace DevExpress.XtraGrid
 
         public List<BaseView> ViewCollection { get; } = new List<BaseView>();
         public BaseView MainView { get => mainView; set { mainView = value; value.GridControl = this; } }
-        public object DataSource { get => dataSource; set { dataSource = value; RefreshDataSource(); } }
+        public object DataSource
+        {
+            get => dataSource;
+            set
+            {
+                if (dataSource is INotifyCollectionChanged antes) antes.CollectionChanged -= ColecaoMudou;
+                dataSource = value;
+                if (value is INotifyCollectionChanged nova) nova.CollectionChanged += ColecaoMudou;
+                RefreshDataSource();
+            }
+        }
+        void ColecaoMudou(object s, NotifyCollectionChangedEventArgs e) => RefreshDataSource();
         public void RefreshDataSource() => (mainView as GridView)?.Vincular();
         public void BeginInit() { }
         public void EndInit() => RefreshDataSource();

@@ -86,7 +86,6 @@ namespace DevExpress.XtraRichEdit
         {
             dirty = true;
             if (IsHandleCreated && !queued) { queued = true; BeginInvoke((Action)(() => { queued = false; if (dirty && Visible && !IsDisposed) Render(); })); }
-            ContentChanged?.Invoke(this, EventArgs.Empty);
         }
 
         protected override void OnVisibleChanged(EventArgs e) { base.OnVisibleChanged(e); if (Visible && dirty) Render(); }
