@@ -336,5 +336,83 @@ namespace Formatter.Tests
             Assert.Equal(2, grade.RowCount);
             Assert.Contains("Revisada", editor.Document.Text);
         }
+        [Fact]
+        public void CamposObrigatoriosVaziosSaoRecusadosComMarcas()
+        {
+            var projeto = Programa.CriarESelecionarProjeto(NovoNome("Vazio"));
+            var capa = PreencherCapa("Ana Souza");
+            capa.textBoxUniversidade.Clear();
+            capa.searchLookUpEditCidade.EditValue = null;
+            Clicar(capa, "botaoGerarCapa_Click");
+            var marcasCapa = Programa.Campo<ErrorProvider>(capa, "errorProviderCapa");
+            Assert.Equal("Campo obrgiatório!", marcasCapa.GetError(capa.textBoxUniversidade));
+            Assert.Equal("Campo obrgiatório!", marcasCapa.GetError(capa.searchLookUpEditCidade));
+            Assert.Equal("", marcasCapa.GetError(capa.textBoxCurso));
+
+            var rosto = Painel<UserControlFolhaRosto>("_userControlFolhaRosto");
+            rosto.textBoxObjetivo.Text = "Dissertação";
+            rosto.textBoxOrientador.Text = "Eva Melo";
+            rosto.textBoxUniversidadeOrientador.Text = "UFF";
+            rosto.comboBoxTituloOrientador.SelectedIndex = -1;
+            Clicar(rosto, "botaoGerarFolhaRosto_Click");
+            Assert.Equal("Campo obrgiatório!", Programa.Campo<ErrorProvider>(rosto, "errorProviderFolhaDeRosto").GetError(rosto.comboBoxTituloOrientador));
+
+            var epigrafe = Painel<UserControlEpigrafe>("_userControlEpigrafe");
+            epigrafe.textBoxEpigrafe.Text = "Feliz aquele que transfere o que sabe";
+            epigrafe.textBoxAutorEpigrafe.Text = " ";
+            Clicar(epigrafe, "botaoGerarEpigrafe_Click");
+
+            Assert.Equal(3, Dialogos.Mensagens.Count(m => m == "Existem campos obrigatórios não preenchidos."));
+            Assert.Equal(0, Linhas("CAPA", projeto.IdProjeto) + Linhas("FOLHA_ROSTO", projeto.IdProjeto) + Linhas("EPIGRAFE", projeto.IdProjeto));
+            Assert.False(File.Exists(Arquivo(projeto, "CAPA")));
+        }
+
+        [Fact]
+        public void SiglaEmBrancoOuRepetidaERecusada()
+        {
+            var projeto = Programa.CriarESelecionarProjeto(NovoNome("Sigla"));
+            var uc = Painel<UserControlListaSiglas>("_userControlListaSiglas");
+            var sigla = Programa.Campo<TextBox>(uc, "textBoxSigla");
+            var significado = Programa.Campo<TextBox>(uc, "textBoxSignificado");
+            var marcas = Programa.Campo<ErrorProvider>(uc, "errorProviderListaSiglas");
+            sigla.Text = "ABNT";
+            significado.Text = "  ";
+            Clicar(uc, "simpleButtonInserirSigla_Click");
+            Assert.Equal("É necessário informar o significado da sigla.", marcas.GetError(significado));
+
+            significado.Text = "Associação Brasileira de Normas Técnicas";
+            Clicar(uc, "simpleButtonInserirSigla_Click");
+            sigla.Text = "ABNT";
+            significado.Text = "Outra";
+            Clicar(uc, "simpleButtonInserirSigla_Click");
+            Assert.Contains("A sigla já encontra-se cadastrada para este projeto.", Dialogos.Mensagens);
+            Assert.Equal(1, Linhas("SIGLA", projeto.IdProjeto));
+
+            sigla.Text = "";
+            Clicar(uc, "simpleButtonInserirSigla_Click");
+            Assert.Equal("É necessário informar a sigla.", marcas.GetError(sigla));
+        }
+
+        [Fact]
+        public void PalavrasChaveVoltamAGradeDepoisDeExcluirUmProjeto()
+        {
+            Programa.CriarESelecionarProjeto(NovoNome("Apagar"));
+            Dialogos.Respostas.Enqueue(DialogResult.Yes);
+            Programa.Invocar(Janela, "barButtonItemExcluirProjeto_ItemClick", null, null);
+
+            var projeto = Programa.CriarESelecionarProjeto(NovoNome("Depois"));
+            var resumo = Painel<UserControlResumo>("_userControlResumo");
+            resumo.textBoxResumo.Text = "Um estudo de grafos.";
+            AdicionarPalavra(resumo, "textBoxPalavraChave", "simpleButtonInserirPalavraChave_Click", "Grafos");
+            Clicar(resumo, "botaoGerarResumo_Click");
+            var resumoAbstract = Painel<UserControlAbstract>("_userControlAbstract");
+            resumoAbstract.textBoxTitle.Text = "GRAPHS";
+            resumoAbstract.textBoxAbstract.Text = "A study of graphs.";
+            AdicionarPalavra(resumoAbstract, "textBoxKeyword", "simpleButtonInserirKeyword_Click", "Graphs");
+            Clicar(resumoAbstract, "botaoGerarAbstract_Click");
+
+            Assert.DoesNotContain("Existem campos obrigatórios não preenchidos.", Dialogos.Mensagens);
+            Assert.Equal(1, Linhas("RESUMO", projeto.IdProjeto) * Linhas("ABSTRACT", projeto.IdProjeto));
+        }
     }
 }

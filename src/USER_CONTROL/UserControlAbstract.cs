@@ -139,14 +139,14 @@ namespace FormatterDevExpress.USER_CONTROL
         }
 
         /// <summary>
-        /// Only unbinds the grid; ListaDeKeywords keeps its items.
+        /// Empties ListaDeKeywords; the grid stays bound to it.
         /// </summary>
         public void LimparControles()
         {
             textBoxTitle.Clear();
             textBoxSubtitle.Clear();
             textBoxAbstract.Clear();
-            gridControlKeywords.DataSource = null;
+            ListaDeKeywords.Clear();
         }
 
         private void textBoxAbstract_TextChanged(object sender, EventArgs e)

@@ -155,7 +155,7 @@ namespace FormatterDevExpress.USER_CONTROL
             textBoxTitulo.Clear();
             textBoxSubtitulo.Clear();            
             textBoxResumo.Clear();
-            gridControlPalavrasChave.DataSource = null;
+            ListaDePalavrasChave.Clear();
         }
 
         private void textBoxResumo_TextChanged(object sender , EventArgs e)
