@@ -324,6 +324,12 @@ namespace Formatter.Tests
             Assert.Contains("Universidade Federal Fluminense", texto);
             Assert.DoesNotContain("SQL", texto);
 
+            grade.FocusedRowHandle = 0;
+            Dialogos.Respostas.Enqueue(DialogResult.Yes);
+            Programa.Invocar(uc, "gridControlSiglas_KeyDown", uc.gridControlSiglas, new KeyEventArgs(Keys.Delete));
+            Assert.Equal(1, grade.RowCount);
+            Assert.Equal(1, Linhas("SIGLA", projeto.IdProjeto));
+
             var editor = Janela.richEditControlListaSiglas;
             Programa.Campo<DevExpress.XtraTab.XtraTabControl>(Janela, "xtraTabControlPreTextual").SelectedTabPage = Programa.Campo<DevExpress.XtraTab.XtraTabPage>(Janela, "xtraTabPageListaSiglas");
             Application.DoEvents();
@@ -333,7 +339,7 @@ namespace Formatter.Tests
             Assert.Contains("Revisada", TextoDoArquivo(Arquivo(projeto, "LISTA_DE_SIGLAS")));
 
             Reselecionar(projeto);
-            Assert.Equal(2, grade.RowCount);
+            Assert.Equal("UFF", ((SiglaModel)grade.GetRow(0)).Sigla);
             Assert.Contains("Revisada", editor.Document.Text);
         }
         [Fact]

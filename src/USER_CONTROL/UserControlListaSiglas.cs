@@ -47,6 +47,7 @@ namespace FormatterDevExpress.USER_CONTROL
 
             //obtem a lista de siglas atualizada
             ListaSiglas = new SiglasDal().BuscarListaSiglasDoProjeto(SessaoUsuario.Projeto.IdProjeto);
+            AtualizarListaSiglas();
 
             // An empty project list shows a warning and stops, so nothing is saved or generated.
             if (ListaSiglas.Count == 0)
