@@ -47,6 +47,7 @@ namespace FormatterDevExpress.USER_CONTROL
 
             //obtem a lista de siglas atualizada
             ListaSiglas = new SiglasDal().BuscarListaSiglasDoProjeto(SessaoUsuario.Projeto.IdProjeto);
+            AtualizarListaSiglas();
 
             // An empty project list shows a warning and stops, so nothing is saved or generated.
             if (ListaSiglas.Count == 0)
@@ -185,7 +186,7 @@ namespace FormatterDevExpress.USER_CONTROL
 
             // The entry is stored at once, so the Siglas button finds it when it reloads the list
             // from the database.
-            new SiglasDal().InserirSigla(siglaModelNovaSigla);
+            siglaModelNovaSigla.IdSigla = new SiglasDal().InserirSigla(siglaModelNovaSigla);
 
             this.ListaSiglas.Add(siglaModelNovaSigla);
 
