@@ -47,7 +47,11 @@ namespace Formatter.Tests
                 {
                     _acoes.Remove(form.GetType());
                     // Fora do Tick: o timer não dispara de novo enquanto o seu tratador roda.
-                    form.BeginInvoke(new Action(() => acao(form)));
+                    form.BeginInvoke(new Action(() =>
+                    {
+                        try { acao(form); }
+                        catch { form.Close(); } // a falha aparece nas verificações do teste
+                    }));
                 }
             }
         }
