@@ -53,5 +53,56 @@ namespace Formatter.Tests
             Assert.Equal(new[] { "Referência Bibliográfica cadastrada com sucesso.", "A referência bibliográfica já encontra-se cadastrada para o projeto." }, Dialogos.Mensagens);
             Assert.Single(SessaoUsuario.Projeto.ListaReferencias);
         }
+
+        [Fact]
+        public void ArtigosDeJornalERevistaEntramNaListaDoProjeto()
+        {
+            var projeto = Programa.CriarESelecionarProjeto("Artigo " + Guid.NewGuid().ToString("N").Substring(0, 6));
+            Obter(TipoReferencia.Artigos, painel =>
+            {
+                Gerar(painel, "textBoxAutor", "Carlos Dias", "textBoxTitulo", "Chuvas", "textBoxSubtitulo", "balanço do verão", "textBoxTituloJornalRevista", "O Globo",
+                    "textBoxLocal", "Rio de Janeiro", "textBoxMes", "3", "textBoxAno", "2020", "textBoxPaginaInicial", "5", "textBoxPagianFinal", "6");
+                ((ComboBox)painel.Controls.Find("comboBoxTipoPeriodico", true).Single()).SelectedIndex = 1;
+                Gerar(painel, "textBoxAutor", "Rita Alves", "textBoxTitulo", "Ensino", "textBoxSubtitulo", "novas práticas", "textBoxTituloJornalRevista", "Nova Escola",
+                    "textBoxLocal", "São Paulo", "textBoxNumeroVolume", "12", "textBoxMes", "5", "textBoxAno", "2018", "textBoxPaginaInicial", "10", "textBoxPagianFinal", "15");
+                Gerar(painel, "textBoxNumeroFasciculo", "4");
+            });
+
+            Assert.Equal(new[] { "Referência Bibliográfica cadastrada com sucesso.", "Referência Bibliográfica cadastrada com sucesso." }, Dialogos.Mensagens);
+            Assert.Equal(new[]
+            {
+                "DIAS, Carlos. Chuvas: balanço do verão. O Globo, Rio de Janeiro, mar. 2020. p.5-6.|(DIAS, 2020)|O Globo",
+                "ALVES, Rita. Ensino: novas práticas. Nova Escola, São Paulo, v. 12, n. 4, p.10-15, mai. 2018. |(ALVES, 2018)|Nova Escola",
+            }, Referencias(projeto).Select(r => $"{r.TextoReferenciaCompleta}|{r.TextoReferenciaParagrafoSemAutorIncluido}|{r.TextoNegrito}"));
+            Assert.Equal(2, SessaoUsuario.Projeto.ListaReferencias.Count);
+        }
+
+        [Fact]
+        public void TrabalhoAcademicoEntraNaListaDoProjeto()
+        {
+            var projeto = Programa.CriarESelecionarProjeto("Tcc " + Guid.NewGuid().ToString("N").Substring(0, 6));
+            Obter(TipoReferencia.Trabalhos, painel => Gerar(painel, "textBoxAutor", "Pedro Lima", "textBoxTitulo", "Redes neurais", "textBoxAno", "2019", "textBoxNumFolVol", "80",
+                "textBoxCurso", "Informática", "textBoxInstituicao", "UFRJ", "textBoxLocal", "Rio de Janeiro", "textBoxAnoEntrega", "2019"));
+
+            var r = Assert.Single(Referencias(projeto));
+            Assert.Equal("LIMA, Pedro. Redes neurais. 2019. 80 f. Dissertação (Mestrado) - Curso de Informática, UFRJ, Rio de Janeiro, 2019.  ", r.TextoReferenciaCompleta);
+            Assert.Equal("(LIMA, 2019)", r.TextoReferenciaParagrafoSemAutorIncluido);
+            Assert.Equal(r.TextoReferenciaCompleta, Assert.Single(SessaoUsuario.Projeto.ListaReferencias).TextoReferenciaCompleta);
+        }
+
+        [Fact]
+        public void EventoValidaSoOsSeusCampos()
+        {
+            var projeto = Programa.CriarESelecionarProjeto("Evento " + Guid.NewGuid().ToString("N").Substring(0, 6));
+            Obter(TipoReferencia.Livros, painel => Gerar(painel));
+            Obter(TipoReferencia.Eventos, painel => Gerar(painel, "textBoxAutor", "Bruno Reis", "textBoxTitulo", "Redes em malha", "textBoxNomeEvento", "Simpósio de Redes",
+                "textBoxNumeroEvento", "7", "textBoxAno", "2017", "textBoxLocal", "Recife", "textBoxTituloDocumento", "Anais", "textBoxPublicadoCidade", "Recife",
+                "textBoxEditora", "SBC", "textBoxAnoPublicacao", "2017", "textBoxPaginaInicial", "20", "textBoxPaginaFinal", "30"));
+
+            var r = Assert.Single(Referencias(projeto));
+            Assert.Equal("REIS, Bruno. Redes em malha. In: SIMPÓSIO DE REDES, 7., 2017, Recife. Anais... . Recife: SBC, 2017. p. 20 - 30.", r.TextoReferenciaCompleta);
+            Assert.Equal("(REIS, 2017)|Anais", r.TextoReferenciaParagrafoSemAutorIncluido + "|" + r.TextoNegrito);
+            Assert.Single(SessaoUsuario.Projeto.ListaReferencias);
+        }
     }
 }

@@ -42,6 +42,7 @@ namespace FormatterDevExpress.USER_CONTROL.REFERENCIA_MANUAL
             // These are the same twelve fields marked required in DefinirCamposObrigatorios; keep
             // both lists in step. Subtitle, second and third author and number of volumes stay
             // optional.
+            Validador.ListaControlesParaValidar.Clear();
             Validador.ListaControlesParaValidar.Add(textBoxAutor);
             Validador.ListaControlesParaValidar.Add(textBoxTituloTrabalho);
             Validador.ListaControlesParaValidar.Add(textBoxNomeEvento);

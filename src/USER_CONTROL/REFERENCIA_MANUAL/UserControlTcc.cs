@@ -207,6 +207,7 @@ namespace FormatterDevExpress.USER_CONTROL.REFERENCIA_MANUAL
                 return;
             }
             new ReferenciaDal().InserirReferencia(referenciaModel);
+            SessaoUsuario.AtualizarProjeto();
             CaixaMensagem.Informacao("Referência Bibliográfica cadastrada com sucesso.");
         }
 
