@@ -104,5 +104,42 @@ namespace Formatter.Tests
             Assert.Equal("(REIS, 2017)|Anais", r.TextoReferenciaParagrafoSemAutorIncluido + "|" + r.TextoNegrito);
             Assert.Single(SessaoUsuario.Projeto.ListaReferencias);
         }
+
+        [Fact]
+        public void ManualInsereSalvaEExcluiComDelete()
+        {
+            var projeto = Programa.CriarESelecionarProjeto("Manual " + Guid.NewGuid().ToString("N").Substring(0, 6));
+            Obter(TipoReferencia.Manual, painel =>
+            {
+                void Inserir(string referencia, string citacao)
+                {
+                    painel.Controls.Find("textBoxReferencia", true).Single().Text = referencia;
+                    painel.Controls.Find("textBoxCitacao", true).Single().Text = citacao;
+                    ((Button)painel.Controls.Find("simpleButtonInserir", true).Single()).PerformClick();
+                }
+                Inserir("FULANO. Obra.", "");
+                Inserir("FULANO. Obra manual.", "(FULANO, 2000)");
+                Inserir("BELTRANO. Outra obra.", "(BELTRANO, 2001)");
+                ((Button)painel.Controls.Find("simpleButtonSalvarReferencias", true).Single()).PerformClick();
+                var grade = painel.Controls.Find("gridControlReferencias", true).Single();
+                ((DevExpress.XtraGrid.Views.Grid.GridView)((DevExpress.XtraGrid.GridControl)grade).MainView).FocusedRowHandle = 0;
+                Dialogos.Respostas.Enqueue(DialogResult.No);
+                Tecla(grade.Controls[0], Keys.Delete);
+                Dialogos.Respostas.Enqueue(DialogResult.Yes);
+                Tecla(grade.Controls[0], Keys.Delete);
+            });
+
+            Assert.Equal(new[]
+            {
+                "É necessário informar o texto da referência bibliográfica completo assim como o formato da citação.", "Referências salvas com sucesso.",
+                "Tem certeza que deseja excluir a Referência Bibliográfica selecioanda?", "Tem certeza que deseja excluir a Referência Bibliográfica selecioanda?", "Referênica excluída com sucesso.",
+            }, Dialogos.Mensagens);
+            Assert.Equal("BELTRANO. Outra obra.|(BELTRANO, 2001)", Referencias(projeto).Select(r => r.TextoReferenciaCompleta + "|" + r.TextoReferenciaParagrafoSemAutorIncluido).Single());
+            Assert.Equal("BELTRANO. Outra obra.", Assert.Single(SessaoUsuario.Projeto.ListaReferencias).TextoReferenciaCompleta);
+        }
+
+        /// <summary>Uma tecla pressionada no controle que tem o foco.</summary>
+        internal static void Tecla(Control controle, Keys tecla) =>
+            typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(controle, new object[] { new KeyEventArgs(tecla) });
     }
 }

@@ -173,7 +173,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
-        public object GetRow(int rowHandle) => rowHandle >= 0 && rowHandle < linhas.Count ? linhas[rowHandle] : null;
+        // A list refilled in place without RefreshDataSource is read as it is now.
+        public object GetRow(int rowHandle) => rowHandle < 0 || rowHandle >= linhas.Count ? null : grid.DataSource is System.Collections.IList l && rowHandle < l.Count ? l[rowHandle] : linhas[rowHandle];
         public object GetFocusedRow() => GetRow(FocusedRowHandle);
         public object GetRowCellValue(int rowHandle, string fieldName) => Campos.Valor(GetRow(rowHandle), fieldName);
         public object GetRowCellValue(int rowHandle, GridColumn column) => GetRowCellValue(rowHandle, column.FieldName);

@@ -122,6 +122,7 @@ namespace FormatterDevExpress.USER_CONTROL.REFERENCIA_MANUAL
                 CaixaMensagem.Informacao("Referências salvas com sucesso.");
                 // Reloading swaps the in-memory entries for the rows read back from the database.
                 PopularListaReferenciasBibliograficasComReferenciasDoProjetoSelecionado();
+                SessaoUsuario.AtualizarProjeto();
             }
         }
 
@@ -164,6 +165,7 @@ namespace FormatterDevExpress.USER_CONTROL.REFERENCIA_MANUAL
             try
             {
                 new ReferenciaDal().ExcluirReferencia(referenciaModelExluida);
+                SessaoUsuario.AtualizarProjeto();
                 // The row leaves the list only after the database delete succeeds, so on an
                 // exception it stays visible.
                 ExcluirReferenciaDaListaReferenciasBibliograficas(referenciaModelExluida);
