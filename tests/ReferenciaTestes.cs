@@ -141,5 +141,41 @@ namespace Formatter.Tests
         /// <summary>Uma tecla pressionada no controle que tem o foco.</summary>
         internal static void Tecla(Control controle, Keys tecla) =>
             typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(controle, new object[] { new KeyEventArgs(tecla) });
+
+        /// <summary>Quando o diálogo de arquivo (Abrir ou Salvar) do Mono abrir, digita o nome e confirma.</summary>
+        internal static void AoAbrirArquivo(string caminho)
+        {
+            var tipo = typeof(CommonDialog).Assembly.GetType("System.Windows.Forms.CommonDialog+DialogForm");
+            Action<Form> acao = f =>
+            {
+                var controles = f.Controls.Cast<Control>().ToList();
+                controles.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = caminho;
+                controles.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+            };
+            typeof(Dialogos).GetMethod("AoAbrir").MakeGenericMethod(tipo).Invoke(null, new object[] { acao });
+        }
+
+        [Fact]
+        public void VisualizarEExportarParaXls()
+        {
+            var projeto = Programa.CriarESelecionarProjeto("Exportar " + Guid.NewGuid().ToString("N").Substring(0, 6));
+            foreach (var texto in new[] { "PRIMEIRO. Obra.", "SEGUNDO. Obra." })
+                new ReferenciaDal().InserirReferencia(new ReferenciaModel { IdProjeto = projeto.IdProjeto, TextoReferenciaCompleta = texto, TextoReferenciaParagrafoSemAutorIncluido = "(" + texto.Split('.')[0] + ", 2000)" });
+            var caminho = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "referencias_" + projeto.IdProjeto);
+            Dialogos.AoAbrir<FormVisualizacaoReferencias>(f =>
+            {
+                AoAbrirArquivo(caminho);
+                ((Button)f.Controls.Find("simpleButtonExportarParaExcel", true).Single()).PerformClick();
+                f.Close();
+            });
+            Programa.Invocar(Programa.Janela, "inserirReferenciasToolStripMenuItem_Click", null, EventArgs.Empty);
+
+            using (var arquivo = System.IO.File.OpenRead(caminho + ".xls"))
+            {
+                var folha = new NPOI.HSSF.UserModel.HSSFWorkbook(arquivo).GetSheetAt(0);
+                Assert.Equal(new[] { "REFERÊNCIA|CITAÇÃO", "PRIMEIRO. Obra.|(PRIMEIRO, 2000)", "SEGUNDO. Obra.|(SEGUNDO, 2000)" },
+                    Enumerable.Range(0, folha.LastRowNum + 1).Select(i => folha.GetRow(i).GetCell(0).StringCellValue + "|" + folha.GetRow(i).GetCell(1).StringCellValue));
+            }
+        }
     }
 }
