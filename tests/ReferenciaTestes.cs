@@ -5,6 +5,8 @@ using FormatterDevExpress.DAL;
 using FormatterDevExpress.FORM.FORM_REFERENCIAS;
 using FormatterDevExpress.MODEL;
 using Xunit;
+using DevExpress.XtraRichEdit.API.Native;
+using DevExpress.XtraTab;
 using static FormatterDevExpress.FORM.FORM_REFERENCIAS.FormReferenciaManual;
 
 namespace Formatter.Tests
@@ -176,6 +178,58 @@ namespace Formatter.Tests
                 Assert.Equal(new[] { "REFERÊNCIA|CITAÇÃO", "PRIMEIRO. Obra.|(PRIMEIRO, 2000)", "SEGUNDO. Obra.|(SEGUNDO, 2000)" },
                     Enumerable.Range(0, folha.LastRowNum + 1).Select(i => folha.GetRow(i).GetCell(0).StringCellValue + "|" + folha.GetRow(i).GetCell(1).StringCellValue));
             }
+        }
+
+        /// <summary>Mostra a página da fase Pós-Textual e a aba dada, como o usuário.</summary>
+        internal static void AbrirAba(string aba)
+        {
+            var janela = Programa.Janela;
+            Programa.Campo<XtraTabControl>(janela, "xtraTabControlFases").SelectedTabPage = Programa.Campo<XtraTabPage>(janela, "xtraTabPagePosTextual");
+            Programa.Campo<XtraTabControl>(janela, "xtraTabControl2").SelectedTabPage = Programa.Campo<XtraTabPage>(janela, aba);
+            Application.DoEvents();
+        }
+
+        internal static bool Negrito(Document doc, string texto)
+        {
+            var props = doc.BeginUpdateCharacters(doc.FindAll(texto, SearchOptions.CaseSensitive).Single());
+            doc.EndUpdateCharacters(props);
+            return props.Bold == true;
+        }
+
+        [Fact]
+        public void PaginaDeReferenciasGeradaEmNegritoESalva()
+        {
+            var janela = Programa.Janela;
+            var projeto = Programa.CriarESelecionarProjeto("Pagina " + Guid.NewGuid().ToString("N").Substring(0, 6));
+            AbrirAba("xtraTabPageReferencias");
+            var editor = janela.richEditControlReferencias;
+            Programa.Invocar(janela, "richEditControlReferencias_DoubleClick", editor, EventArgs.Empty);
+            Obter(TipoReferencia.Livros, painel => Gerar(painel, "textBoxAutor", "Ana Souza", "textBoxTitulo", "Metodologia", "textBoxLocal", "Rio de Janeiro", "textBoxEditora", "Vozes", "textBoxAno", "2010"));
+            Obter(TipoReferencia.Artigos, painel => Gerar(painel, "textBoxAutor", "Carlos Dias", "textBoxTitulo", "Chuvas", "textBoxSubtitulo", "verão", "textBoxTituloJornalRevista", "O Globo",
+                "textBoxLocal", "Rio de Janeiro", "textBoxMes", "3", "textBoxAno", "2020", "textBoxPaginaInicial", "5", "textBoxPagianFinal", "6"));
+            Dialogos.AoAbrir<FormGerarReferencias>(f => ((Button)f.Controls.Find("simpleButtonGerarReferencia", true).Single()).PerformClick());
+            Programa.Invocar(janela, "richEditControlReferencias_DoubleClick", editor, EventArgs.Empty);
+
+            var doc = editor.Document;
+            Assert.Equal(new[] { "REFERÊNCIAS BIBLIOGRÁFICAS", "DIAS, Carlos. Chuvas: verão. O Globo, Rio de Janeiro, mar. 2020. p.5-6.", "SOUZA, Ana. Metodologia. Rio de Janeiro: Vozes, 2010.", "" },
+                doc.Paragraphs.Select(p => doc.GetText(p.Range).Trim()));
+            Assert.True(Negrito(doc, "REFERÊNCIAS BIBLIOGRÁFICAS") && Negrito(doc, "O Globo") && Negrito(doc, "Metodologia"));
+            Assert.False(Negrito(doc, "DIAS"));
+            Assert.Equal("Não há nenhuma Referência Bibliográfica cadastrada para o projeto selecionado.", Dialogos.Mensagens[0]);
+            Assert.Equal("Arquivo Gerado com Sucesso.", Dialogos.Mensagens.Last());
+
+            var box = (RichTextBox)editor.Controls[0];
+            // Mono's box reports a selection when its start moves (as a drag or shift+arrows do), not when only its length changes.
+            box.SelectionLength = 4;
+            box.SelectionStart = doc.FindAll("DIAS", SearchOptions.CaseSensitive).Single().Start.ToInt();
+            Programa.Campo<DevExpress.XtraEditors.SimpleButton>(janela, "simpleButtonNegrito").PerformClick();
+            Programa.Campo<DevExpress.XtraEditors.SimpleButton>(janela, "simpleButtonSalvar").PerformClick();
+
+            var salvo = new DevExpress.XtraRichEdit.RichEditControl();
+            salvo.LoadDocument(System.IO.Path.Combine(SessaoUsuario.DiretorioFormatter, "DISSERTACAO_PARTES", "POS_TEXTUAL", "REFERENCIA", $"{projeto.IdProjeto}_{projeto.NomeProjeto}_REFERENCIA.docx"), DevExpress.XtraRichEdit.DocumentFormat.OpenXml);
+            Assert.Equal(doc.Text, salvo.Document.Text);
+            Assert.True(Negrito(salvo.Document, "DIAS") && Negrito(salvo.Document, "O Globo") && !Negrito(salvo.Document, "Carlos"));
+            Assert.Equal("Alterações salvas com sucesso.", Dialogos.Mensagens.Last());
         }
     }
 }
