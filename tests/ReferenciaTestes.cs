@@ -144,17 +144,23 @@ namespace Formatter.Tests
         internal static void Tecla(Control controle, Keys tecla) =>
             typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(controle, new object[] { new KeyEventArgs(tecla) });
 
-        /// <summary>Quando o diálogo de arquivo (Abrir ou Salvar) do Mono abrir, digita o nome e confirma.</summary>
+        /// <summary>
+        /// Quando o diálogo de arquivo (Abrir ou Salvar) do Mono abrir, digita o nome e confirma. O diálogo reaproveita
+        /// a sua janela de uma vez para outra, por isso é procurado aqui, e não pelo Dialogos (que trata cada janela uma vez).
+        /// </summary>
         internal static void AoAbrirArquivo(string caminho)
         {
-            var tipo = typeof(CommonDialog).Assembly.GetType("System.Windows.Forms.CommonDialog+DialogForm");
-            Action<Form> acao = f =>
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
             {
+                var f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name == "DialogForm" && x.Visible && x.Modal);
+                if (f == null) return;
+                timer.Dispose();
                 var controles = f.Controls.Cast<Control>().ToList();
                 controles.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = caminho;
                 controles.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
             };
-            typeof(Dialogos).GetMethod("AoAbrir").MakeGenericMethod(tipo).Invoke(null, new object[] { acao });
+            timer.Start();
         }
 
         [Fact]
@@ -178,6 +184,7 @@ namespace Formatter.Tests
                 Assert.Equal(new[] { "REFERÊNCIA|CITAÇÃO", "PRIMEIRO. Obra.|(PRIMEIRO, 2000)", "SEGUNDO. Obra.|(SEGUNDO, 2000)" },
                     Enumerable.Range(0, folha.LastRowNum + 1).Select(i => folha.GetRow(i).GetCell(0).StringCellValue + "|" + folha.GetRow(i).GetCell(1).StringCellValue));
             }
+            System.IO.File.Delete(caminho + ".xls");
         }
 
         /// <summary>Mostra a página da fase Pós-Textual e a aba dada, como o usuário.</summary>
