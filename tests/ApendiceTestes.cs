@@ -29,9 +29,9 @@ namespace Formatter.Tests
             Programa.Invocar(janela, $"richEditControl{parte}_DoubleClick", editor, EventArgs.Empty);
             Assert.Equal($"É necessário importar o texto dos {nome} para poder formatá-lo.", Dialogos.Mensagens.Single());
 
-            var entrada = Path.Combine(Path.GetTempPath(), $"{pasta}_{projeto.IdProjeto}.txt");
+            var entrada = Path.Combine(ReferenciaTestes.Pasta, $"{pasta}_{projeto.IdProjeto}.txt");
             File.WriteAllText(entrada, "A – QUESTIONÁRIO\nTexto do questionário aplicado.\n\nFigura 1 – Fluxo do processo\nFonte: o autor");
-            ReferenciaTestes.AoAbrirArquivo(entrada);
+            ReferenciaTestes.AoAbrirArquivo(Programa.Campo<OpenFileDialog>(janela, "openFileDialogImportarTexto"), entrada);
             Programa.Campo<ToolStripMenuItem>(janela, "importarTextoToolStripMenuItem" + menu).PerformClick();
             var doc = editor.Document;
             Assert.Equal(new[] { "A – QUESTIONÁRIO", "Texto do questionário aplicado.", "Figura 1 – Fluxo do processo", "Fonte: o autor" }, doc.Paragraphs.Select(p => doc.GetText(p.Range).Trim()));

@@ -144,13 +144,18 @@ namespace Formatter.Tests
         internal static void Tecla(Control controle, Keys tecla) =>
             typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(controle, new object[] { new KeyEventArgs(tecla) });
 
+        /// <summary>Pasta dos arquivos que os testes abrem e salvam pelos diálogos.</summary>
+        internal static string Pasta => System.IO.Directory.CreateDirectory(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "formatter_testes_referencia")).FullName;
+
         /// <summary>
-        /// Quando o diálogo de arquivo (Abrir ou Salvar) do Mono abrir, digita o nome e confirma. O diálogo reaproveita
-        /// a sua janela de uma vez para outra, por isso é procurado aqui, e não pelo Dialogos (que trata cada janela uma vez).
+        /// Quando o diálogo de arquivo (Abrir ou Salvar) do Mono abrir, digita o nome e confirma. Ele abre na pasta do
+        /// arquivo: numa pasta com imagens, o diálogo do Mono trava ao fechar enquanto faz as miniaturas. O diálogo
+        /// reaproveita a sua janela de uma vez para outra, por isso é procurado aqui, e não pelo Dialogos.
         /// </summary>
-        internal static void AoAbrirArquivo(string caminho)
+        internal static void AoAbrirArquivo(FileDialog dialogo, string caminho)
         {
-            var timer = new Timer { Interval = 50 };
+            dialogo.InitialDirectory = System.IO.Path.GetDirectoryName(caminho);
+            var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
                 var f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name == "DialogForm" && x.Visible && x.Modal);
@@ -169,10 +174,10 @@ namespace Formatter.Tests
             var projeto = Programa.CriarESelecionarProjeto("Exportar " + Guid.NewGuid().ToString("N").Substring(0, 6));
             foreach (var texto in new[] { "PRIMEIRO. Obra.", "SEGUNDO. Obra." })
                 new ReferenciaDal().InserirReferencia(new ReferenciaModel { IdProjeto = projeto.IdProjeto, TextoReferenciaCompleta = texto, TextoReferenciaParagrafoSemAutorIncluido = "(" + texto.Split('.')[0] + ", 2000)" });
-            var caminho = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "referencias_" + projeto.IdProjeto);
+            var caminho = System.IO.Path.Combine(Pasta, "referencias_" + projeto.IdProjeto);
             Dialogos.AoAbrir<FormVisualizacaoReferencias>(f =>
             {
-                AoAbrirArquivo(caminho);
+                AoAbrirArquivo(Programa.Campo<SaveFileDialog>(f, "saveFileDialogExportacao"), caminho);
                 ((Button)f.Controls.Find("simpleButtonExportarParaExcel", true).Single()).PerformClick();
                 f.Close();
             });
