@@ -65,7 +65,7 @@ namespace Formatter.Tests
                 Gerar(painel, "textBoxAutor", "Carlos Dias", "textBoxTitulo", "Chuvas", "textBoxSubtitulo", "balanço do verão", "textBoxTituloJornalRevista", "O Globo",
                     "textBoxLocal", "Rio de Janeiro", "textBoxMes", "3", "textBoxAno", "2020", "textBoxPaginaInicial", "5", "textBoxPagianFinal", "6");
                 ((ComboBox)painel.Controls.Find("comboBoxTipoPeriodico", true).Single()).SelectedIndex = 1;
-                Gerar(painel, "textBoxAutor", "Rita Alves", "textBoxTitulo", "Ensino", "textBoxSubtitulo", "novas práticas", "textBoxTituloJornalRevista", "Nova Escola",
+                Gerar(painel, "textBoxAutor", "Rita Alves", "textBoxTitulo", "Ensino", "textBoxSubtitulo", "", "textBoxTituloJornalRevista", "Nova Escola",
                     "textBoxLocal", "São Paulo", "textBoxNumeroVolume", "12", "textBoxMes", "5", "textBoxAno", "2018", "textBoxPaginaInicial", "10", "textBoxPagianFinal", "15");
                 Gerar(painel, "textBoxNumeroFasciculo", "4");
             });
@@ -74,7 +74,7 @@ namespace Formatter.Tests
             Assert.Equal(new[]
             {
                 "DIAS, Carlos. Chuvas: balanço do verão. O Globo, Rio de Janeiro, mar. 2020. p.5-6.|(DIAS, 2020)|O Globo",
-                "ALVES, Rita. Ensino: novas práticas. Nova Escola, São Paulo, v. 12, n. 4, p.10-15, mai. 2018. |(ALVES, 2018)|Nova Escola",
+                "ALVES, Rita. Ensino. Nova Escola, São Paulo, v. 12, n. 4, p.10-15, mai. 2018. |(ALVES, 2018)|Nova Escola",
             }, Referencias(projeto).Select(r => $"{r.TextoReferenciaCompleta}|{r.TextoReferenciaParagrafoSemAutorIncluido}|{r.TextoNegrito}"));
             Assert.Equal(2, SessaoUsuario.Projeto.ListaReferencias.Count);
         }

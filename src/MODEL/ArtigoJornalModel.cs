@@ -98,10 +98,10 @@ namespace FormatterDevExpress.MODEL
                 sb.Append(Simbolos.Dois_Pontos);
                 sb.Append(Constantes.CaractereEmBranco);
                 sb.Append(SubtituloArtigo);
-                sb.Append(Simbolos.Ponto);
-                sb.Append(Constantes.CaractereEmBranco);
                 DebugProjetoReferencia.DebugStringBuilderReferencia(sb);
             }
+            sb.Append(Simbolos.Ponto);
+            sb.Append(Constantes.CaractereEmBranco);
             /*================================================================*/
             if (!ManipulacaoString.StringNulaOuVazia(TituloPeriodico))
             {
