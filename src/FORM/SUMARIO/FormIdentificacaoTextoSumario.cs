@@ -60,10 +60,10 @@ namespace FormatterDevExpress.FORM.SUMARIO
                 AjustarTitulosVersaoFinal();
                 ConfigurarMargensVersaoFinal();
 
-                // Hide keeps the form instance, along with ListaParagrafosSumario and
+                // Closing a dialog keeps the form instance, along with ListaParagrafosSumario and
                 // BotaoGerarSumarioClicado, readable after the window goes away. On an exception
                 // the window stays open.
-                Hide();
+                Close();
             }
             catch (Exception exception)
             {

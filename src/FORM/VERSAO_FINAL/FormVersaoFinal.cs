@@ -197,7 +197,7 @@ namespace FormatterDevExpress.FORM.VERSAO_FINAL
 		/// <summary>
 		/// A pre-textual part always ends with a new section, so the next part starts its own
 		/// section. The chapters add no section, so the references and any appendices or annexes
-		/// share the chapters' section. Only appendices and annexes are pushed onto a new page.
+		/// share the chapters' section, each pushed onto a new page.
 		/// </summary>
 		private void InserirConteudoDocumento(Document documento, ENUM.FaseDissertacao faseDissertacao, ENUM.ComponenteDissertacao componenteDissertacao)
 		{
@@ -218,7 +218,7 @@ namespace FormatterDevExpress.FORM.VERSAO_FINAL
 				case ENUM.FaseDissertacao.PosTextual:
 					{
 						var extensaoDocumento = DocumentoResultante.AppendDocumentContent(faixaDocumento);
-						if (componenteDissertacao == ENUM.ComponenteDissertacao.APENDICE || componenteDissertacao == ENUM.ComponenteDissertacao.ANEXO)
+						if (componenteDissertacao == ENUM.ComponenteDissertacao.REFERENCIA || componenteDissertacao == ENUM.ComponenteDissertacao.APENDICE || componenteDissertacao == ENUM.ComponenteDissertacao.ANEXO)
 						{
 							DocumentoResultante.Paragraphs.Get(extensaoDocumento)[0].PageBreakBefore = true;
 						}
