@@ -147,28 +147,51 @@ namespace Formatter.Tests
             Assert.Equal(18f, novoDepois);
         }
         [Fact]
-        public void Explorar()
+        public void SumarioListaOsParagrafosComPaginasENiveisEEscreveATabela()
         {
             ProjetoComPartes();
-            Dialogos.AoAbrir<FormVersaoFinal>(f =>
+            List<ParagrafoSumario> linhas = null;
+            string[][] sumario = null;
+            bool salvar = false;
+            GerarTrabalho((f, r) =>
             {
-                var d = Trabalho(f).Document;
-                Console.WriteLine(d.Text.Replace("\r\n", "¶\n"));
-                Console.WriteLine("Secoes " + d.Sections.Count);
-                foreach (var p in d.Paragraphs) Console.WriteLine($"{p.Range.Start.ToInt()} pg {Trabalho(f).ObterNumeroPagina(p.Range.Start, DevExpress.XtraRichEdit.API.Layout.LayoutType.Row)} pb {p.PageBreakBefore}: {d.GetText(p.Range)}");
-                Dialogos.AoAbrir<FormIdentificacaoTextoSumario>(s =>
-                {
-                    var lista = Programa.Campo<List<ParagrafoSumario>>(s, "<ListaParagrafosVersaoFinal>k__BackingField");
-                    foreach (var p in lista.Where(x => x.TituloPrimario || x.TituloSecundario || x.TituloTerciario || x.TituloQuaternario)) Console.WriteLine($"ROW {p.PaginaTitulo} [{p.NumeroTitulo}] [{p.TextoTitulo}] {p.TituloPrimario}{p.TituloSecundario} [{p.TextoParagrafo}]");
-                    Programa.Invocar(s, "simpleButtonGerarSumario_Click", null, EventArgs.Empty);
-                });
-                Programa.Invocar(f, "richEditControlTrabalhoCompleto_DoubleClick", null, EventArgs.Empty);
-                Console.WriteLine(d.Text.Replace("\r\n", "¶\n"));
-                Console.WriteLine("salvar " + Programa.Campo<MenuStrip>(f, "menuStripSalvar").Enabled + " form " + f.Enabled + string.Join("|", Dialogos.Mensagens));
-                f.Close();
+                linhas = GerarSumario(f, "REFERÊNCIAS BIBLIOGRÁFICAS");
+                var d = r.Document;
+                var tabela = d.Tables.Single();
+                sumario = tabela.Rows.Select(l => l.Cells.Select(c => d.GetText(c.Range).Trim()).ToArray()).ToArray();
+                salvar = Programa.Campo<MenuStrip>(f, "menuStripSalvar").Enabled;
+                Assert.True(d.GetText(d.Paragraphs.Get(tabela.Range.Start).Range).Length > 0);
             });
-            Programa.Invocar(Programa.Janela, "barButtonItemGerarTrabalho_ItemClick", null, null);
-            foreach (var m in Dialogos.Mensagens) Console.WriteLine("MSG " + m);
+
+            Assert.Equal(linhas.Count, linhas.Select(l => l.ObjetoParagrafo).Distinct().Count());
+            var objetivo = linhas.Single(l => l.TextoParagrafo == "1.1. Objetivo");
+            Assert.True(objetivo.TituloSecundario && !objetivo.TituloPrimario);
+            Assert.Equal((1, 10), (linhas.First().PaginaTitulo, linhas.Single(l => l.TextoParagrafo == "1. INTRODUÇÃO").PaginaTitulo));
+            Assert.Equal(new[] { "1|INTRODUÇÃO|10", "1.1|Objetivo|10", "2|CONCLUSÃO|10", "|REFERÊNCIAS BIBLIOGRÁFICAS|11" }, sumario.Select(l => string.Join("|", l)));
+            Assert.True(salvar);
+        }
+
+        [Fact]
+        public void SalvarVersaoFinalGravaDocxComTodasAsPartes()
+        {
+            var projeto = ProjetoComPartes();
+            var caminho = Path.Combine(Path.GetTempPath(), $"versao_final_{projeto.IdProjeto}.docx");
+            File.Delete(caminho);
+            GerarTrabalho((f, r) =>
+            {
+                GerarSumario(f);
+                // O SaveFileDialog do Mono é um formulário cujas miniaturas correm noutra linha: faz-se o que o tratador faz após o OK.
+                AjusteImagem.DefinirTamanhoImagem(r);
+                FormatterDevExpress.MODEL.GERAR_ARQUIVO.GerarArquivo.GerarArquivoFinal(r, caminho);
+            });
+
+            Assert.Contains("Arquivo Salvo com Sucesso.", Dialogos.Mensagens);
+            var lido = new RichEditControl();
+            lido.LoadDocument(caminho, DevExpress.XtraRichEdit.DocumentFormat.OpenXml);
+            var texto = lido.Document.Text;
+            var partes = new[] { "UNIVERSIDADE FEDERAL", "BANCA EXAMINADORA", "Aos meus pais.", "RESUMO", "ABSTRACT", "LISTA DE FIGURAS", "LISTA DE ABREVIATURAS E SIGLAS", "SUMÁRIO", "1\tINTRODUÇÃO", "REFERÊNCIAS BIBLIOGRÁFICAS" };
+            Assert.Equal(partes, partes.Where(texto.Contains).OrderBy(p => texto.IndexOf(p)));
+            Assert.Equal(10, lido.Document.Sections.Count);
         }
     }
 }
