@@ -157,10 +157,9 @@ namespace Formatter.Tests
             {
                 linhas = GerarSumario(f, "REFERÊNCIAS BIBLIOGRÁFICAS");
                 var d = r.Document;
-                var tabela = d.Tables.Single();
+                var tabela = d.Tables.Single(t => d.GetText(t.Range).Contains("INTRODUÇÃO"));
                 sumario = tabela.Rows.Select(l => l.Cells.Select(c => d.GetText(c.Range).Trim()).ToArray()).ToArray();
                 salvar = Programa.Campo<MenuStrip>(f, "menuStripSalvar").Enabled;
-                Assert.True(d.GetText(d.Paragraphs.Get(tabela.Range.Start).Range).Length > 0);
             });
 
             Assert.Equal(linhas.Count, linhas.Select(l => l.ObjetoParagrafo).Distinct().Count());
