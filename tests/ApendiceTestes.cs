@@ -31,7 +31,7 @@ namespace Formatter.Tests
 
             var entrada = Path.Combine(ReferenciaTestes.Pasta, $"{pasta}_{projeto.IdProjeto}.txt");
             File.WriteAllText(entrada, "A – QUESTIONÁRIO\nTexto do questionário aplicado.\n\nFigura 1 – Fluxo do processo\nFonte: o autor");
-            ReferenciaTestes.AoAbrirArquivo(Programa.Campo<OpenFileDialog>(janela, "openFileDialogImportarTexto"), entrada);
+            Dialogos.AoAbrirArquivo(Programa.Campo<OpenFileDialog>(janela, "openFileDialogImportarTexto"), entrada);
             Programa.Campo<ToolStripMenuItem>(janela, "importarTextoToolStripMenuItem" + menu).PerformClick();
             var doc = editor.Document;
             Assert.Equal(new[] { "A – QUESTIONÁRIO", "Texto do questionário aplicado.", "Figura 1 – Fluxo do processo", "Fonte: o autor" }, doc.Paragraphs.Select(p => doc.GetText(p.Range).Trim()));

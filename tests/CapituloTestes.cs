@@ -30,25 +30,12 @@ namespace Formatter.Tests
 
         static ProjetoModel NovoProjeto() => Programa.CriarESelecionarProjeto("Cap " + Guid.NewGuid().ToString("N").Substring(0, 6));
 
-        static IEnumerable<Control> Todos(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Todos(k)));
-
-        /// <summary>Na aba Textual, "Importar Texto": escolhe o arquivo na caixa de abertura como o usuário (digita o nome, clica Open).</summary>
+        /// <summary>Na aba Textual, "Importar Texto": escolhe o arquivo na caixa de abertura como o usuário.</summary>
         static void Importar(string caminho)
         {
             Programa.Campo<DevExpress.XtraTab.XtraTabControl>(Janela, "xtraTabControlFases").SelectedTabPage = Programa.Campo<DevExpress.XtraTab.XtraTabPage>(Janela, "xtraTabPageTextual");
-            using (var t = new Timer { Interval = 50 })
-            {
-                t.Tick += (s, e) =>
-                {
-                    var f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name == "DialogForm" && x.Visible);
-                    if (f == null) return;
-                    t.Stop();
-                    Todos(f).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle != ComboBoxStyle.DropDownList).Text = caminho;
-                    Todos(f).OfType<Button>().First(b => b.Text == "Open").PerformClick();
-                };
-                t.Start();
-                Programa.Invocar(Janela, "botaoCarregarTextoCapitulo_Click", null, EventArgs.Empty);
-            }
+            Dialogos.AoAbrirArquivo(Programa.Campo<OpenFileDialog>(Janela, "openFileDialogImportarTexto"), caminho);
+            Programa.Invocar(Janela, "botaoCarregarTextoCapitulo_Click", null, EventArgs.Empty);
             Application.DoEvents();
         }
 

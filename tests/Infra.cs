@@ -34,6 +34,27 @@ namespace Formatter.Tests
         /// <summary>Quando um diálogo do tipo T abrir, executa a ação sobre ele (uma vez).</summary>
         public static void AoAbrir<T>(Action<T> acao) where T : Form => _acoes[typeof(T)] = f => acao((T)f);
 
+        /// <summary>
+        /// Quando o diálogo de arquivo (Abrir ou Salvar) do Mono abrir, digita o nome e confirma. Ele abre na pasta do
+        /// arquivo: numa pasta com imagens, o diálogo do Mono trava ao fechar enquanto faz as miniaturas. O diálogo
+        /// reaproveita a sua janela de uma vez para outra, por isso é procurado aqui, e não pelo Dialogos.
+        /// </summary>
+        public static void AoAbrirArquivo(FileDialog dialogo, string caminho)
+        {
+            dialogo.InitialDirectory = System.IO.Path.GetDirectoryName(caminho);
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                var f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name == "DialogForm" && x.Visible && x.Modal);
+                if (f == null) return;
+                timer.Dispose();
+                var controles = f.Controls.Cast<Control>().ToList();
+                controles.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = caminho;
+                controles.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+            };
+            timer.Start();
+        }
+
         private static void Verificar()
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())

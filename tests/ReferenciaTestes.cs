@@ -147,27 +147,6 @@ namespace Formatter.Tests
         /// <summary>Pasta dos arquivos que os testes abrem e salvam pelos diálogos.</summary>
         internal static string Pasta => System.IO.Directory.CreateDirectory(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "formatter_testes_referencia")).FullName;
 
-        /// <summary>
-        /// Quando o diálogo de arquivo (Abrir ou Salvar) do Mono abrir, digita o nome e confirma. Ele abre na pasta do
-        /// arquivo: numa pasta com imagens, o diálogo do Mono trava ao fechar enquanto faz as miniaturas. O diálogo
-        /// reaproveita a sua janela de uma vez para outra, por isso é procurado aqui, e não pelo Dialogos.
-        /// </summary>
-        internal static void AoAbrirArquivo(FileDialog dialogo, string caminho)
-        {
-            dialogo.InitialDirectory = System.IO.Path.GetDirectoryName(caminho);
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                var f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name == "DialogForm" && x.Visible && x.Modal);
-                if (f == null) return;
-                timer.Dispose();
-                var controles = f.Controls.Cast<Control>().ToList();
-                controles.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = caminho;
-                controles.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
-            };
-            timer.Start();
-        }
-
         [Fact]
         public void VisualizarEExportarParaXls()
         {
@@ -177,7 +156,7 @@ namespace Formatter.Tests
             var caminho = System.IO.Path.Combine(Pasta, "referencias_" + projeto.IdProjeto);
             Dialogos.AoAbrir<FormVisualizacaoReferencias>(f =>
             {
-                AoAbrirArquivo(Programa.Campo<SaveFileDialog>(f, "saveFileDialogExportacao"), caminho);
+                Dialogos.AoAbrirArquivo(Programa.Campo<SaveFileDialog>(f, "saveFileDialogExportacao"), caminho);
                 ((Button)f.Controls.Find("simpleButtonExportarParaExcel", true).Single()).PerformClick();
                 f.Close();
             });
