@@ -68,6 +68,8 @@ namespace DevExpress.XtraRichEdit
             box.TextChanged += (s, e) => { if (!rendering) UserEdited(); };
             box.SelectionChanged += (s, e) => { if (rendering) return; Document.Selection = Document.Rng(box.SelectionStart, box.SelectionStart + box.SelectionLength); SelectionChanged?.Invoke(this, EventArgs.Empty); };
             box.DoubleClick += (s, e) => OnDoubleClick(e);
+            // Mono does not focus a click on the box while it is already this container's active control.
+            box.MouseDown += (s, e) => { if (!box.Focused) box.Focus(); };
         }
 
         public Document Document { get; } = new Document();

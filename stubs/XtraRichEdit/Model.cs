@@ -218,10 +218,10 @@ namespace DevExpress.XtraRichEdit.API.Native
             var gone = f.Where(i => i.T != null && f.Where(x => x.T == i.T).All(x => x.S >= a && x.End < b)).Select(i => i.T).Distinct().ToList();
             foreach (var pi in f.Where(i => i.S < b && i.End >= a && !gone.Contains(i.T)).Reverse())
             {
-                var p = pi.P; int ls = Math.Max(a, pi.S) - pi.S, le = Math.Min(b, pi.End) - pi.S;
+                var p = pi.P; int ls = Math.Max(a, pi.S) - pi.S, le = Math.Min(b, pi.End) - pi.S; bool mark = b > pi.End;
                 int i = Cut(p.R, ls), j = Cut(p.R, le);
                 p.R.RemoveRange(i, j - i);
-                if (b > pi.End)
+                if (mark)
                 {
                     int at = pi.Owner.IndexOf(p);
                     while (at + 1 < pi.Owner.Count && pi.Owner[at + 1] is Tbl t && gone.Contains(t)) pi.Owner.RemoveAt(at + 1);
