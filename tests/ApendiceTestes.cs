@@ -59,11 +59,10 @@ namespace Formatter.Tests
             Programa.Campo<ToolStripMenuItem>(janela, "salvarAlteraçõesToolStripMenuItem" + menu).PerformClick();
             Assert.Equal("Alterações salvas com sucesso.", Dialogos.Mensagens.Last());
 
-            var salvo = new RichEditControl();
-            salvo.LoadDocument(Path.Combine(SessaoUsuario.DiretorioFormatter, "DISSERTACAO_PARTES", "POS_TEXTUAL", pasta, $"{projeto.IdProjeto}_{projeto.NomeProjeto}_{pasta}.docx"), DocumentFormat.OpenXml);
-            Assert.Equal("Fonte: o autor Fim.", salvo.Document.GetText(salvo.Document.Paragraphs[3].Range).Trim());
-            Assert.True(ReferenciaTestes.Negrito(salvo.Document, "A – QUESTIONÁRIO"));
-            Assert.Equal(ParagraphAlignment.Center, salvo.Document.Paragraphs[2].Alignment);
+            var salvo = Programa.LerDocumento(Programa.ArquivoParte(projeto, "POS_TEXTUAL", pasta));
+            Assert.Equal("Fonte: o autor Fim.", salvo.GetText(salvo.Paragraphs[3].Range).Trim());
+            Assert.True(ReferenciaTestes.Negrito(salvo, "A – QUESTIONÁRIO"));
+            Assert.Equal(ParagraphAlignment.Center, salvo.Paragraphs[2].Alignment);
             File.Delete(entrada);
         }
     }

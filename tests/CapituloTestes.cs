@@ -25,8 +25,7 @@ namespace Formatter.Tests
 
         static string Dados(string nome, [CallerFilePath] string fonte = "") => Path.Combine(Path.GetDirectoryName(fonte), "Dados", nome);
 
-        static string ArquivoCapitulo(ProjetoModel p) =>
-            Path.Combine(SessaoUsuario.DiretorioFormatter, "DISSERTACAO_PARTES", "TEXTUAL", "CAPITULO", $"{p.IdProjeto}_{p.NomeProjeto}_CAPITULO.docx");
+        static string ArquivoCapitulo(ProjetoModel p) => Programa.ArquivoParte(p, "TEXTUAL", "CAPITULO");
 
         static ProjetoModel NovoProjeto() => Programa.CriarESelecionarProjeto("Cap " + Guid.NewGuid().ToString("N").Substring(0, 6));
 
@@ -63,13 +62,6 @@ namespace Formatter.Tests
         static void CadastrarReferencia() =>
             typeof(UserControlLivro).GetMethod("CadastrarReferencia", BindingFlags.NonPublic | BindingFlags.Static)
                 .Invoke(null, new object[] { "SILVA, J. Formatação. Rio de Janeiro: Editora, 2020.", Citacao, "Formatação" });
-
-        static Document Carregar(string caminho)
-        {
-            var rec = new RichEditControl();
-            rec.LoadDocument(caminho, DocumentFormat.OpenXml);
-            return rec.Document;
-        }
 
         static List<StatusCapituloModel> Status(ProjetoModel p) => new StatusCapituloDal().BuscarListaStatusCapitulo().FindAll(s => s.IdProjeto == p.IdProjeto);
 
@@ -112,7 +104,7 @@ namespace Formatter.Tests
             Assert.Equal(EnumTipoTitulo.Primario, linhas.Single(l => l.TextoParagrafoCapitulo == "2 DESENVOLVIMENTO").TipoTituloCapitulo);
             Assert.Equal(EnumTipoTitulo.Secundario, linhas.Single(l => l.TextoParagrafoCapitulo == "1.1 Objetivos").TipoTituloCapitulo);
 
-            var d = Carregar(ArquivoCapitulo(projeto));
+            var d = Programa.LerDocumento(ArquivoCapitulo(projeto));
             var titulo = d.BeginUpdateCharacters(d.Paragraphs[Indice(d, "1 INTRODUÇÃO")].Range);
             Assert.Equal(("Arial", 12f, true), (titulo.FontName, titulo.FontSize.Value, titulo.Bold.Value));
             var corpo = d.Paragraphs[Indice(d, "Este trabalho")];
@@ -179,7 +171,7 @@ namespace Formatter.Tests
             var linhas = new ListaFiguraDal().BuscarListaDeFigurasDoProjeto(projeto.IdProjeto).OrderBy(f => f.IndiceFigura);
             Assert.Equal(new[] { ("Imagem 1", "Elaborado pelo Autor", 1), ("Imagem 2", Citacao, 2) }, linhas.Select(f => (f.DescricaoFigura, f.FonteFigura, f.PaginaFigura)));
 
-            var d = Carregar(ArquivoCapitulo(projeto));
+            var d = Programa.LerDocumento(ArquivoCapitulo(projeto));
             Assert.Equal(abaixo, Indice(d, "Figura 2: Imagem 2.") > IndiceImagem(d, 1));
             Assert.True(Indice(d, $"Fonte: {Citacao}.") > IndiceImagem(d, 1));
             Assert.True(Status(projeto).Single().FiguraFormatado);
@@ -208,7 +200,7 @@ namespace Formatter.Tests
             var linhas = new ListaTabelaDal().BuscarListaDeTabelasDoProjeto(projeto.IdProjeto).OrderBy(t => t.IndiceTabela);
             Assert.Equal(new[] { ("Dados 1", 1), ("Dados 2", 2) }, linhas.Select(t => (t.DescricaoTabela, t.PaginaTabela)));
 
-            var d = Carregar(ArquivoCapitulo(projeto));
+            var d = Programa.LerDocumento(ArquivoCapitulo(projeto));
             var tabela = d.Tables[1];
             int primeiro = d.Paragraphs.Get(tabela.Range)[0].Index;
             Assert.Equal("Tabela 2. Dados 2", d.GetText(d.Paragraphs[primeiro - 2].Range));
@@ -255,7 +247,7 @@ namespace Formatter.Tests
             Programa.Invocar(Janela, "simpleButtonSalvarAlteracoes_Click", null, EventArgs.Empty);
 
             Assert.Contains("Alterações salvas com sucesso.", Dialogos.Mensagens);
-            Assert.Contains("Texto vindo do TXT. Revisado.", Carregar(ArquivoCapitulo(projeto)).Text);
+            Assert.Contains("Texto vindo do TXT. Revisado.", Programa.LerDocumento(ArquivoCapitulo(projeto)).Text);
         }
     }
 }

@@ -124,6 +124,18 @@ namespace Formatter.Tests
         public static T Campo<T>(object alvo, string nome) =>
             (T)alvo.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(alvo);
 
+        /// <summary>O .docx que o programa grava para uma parte do projeto, em DISSERTACAO_PARTES\fase\parte.</summary>
+        public static string ArquivoParte(ProjetoModel p, string fase, string parte) =>
+            System.IO.Path.Combine(SessaoUsuario.DiretorioFormatter, "DISSERTACAO_PARTES", fase, parte, $"{p.IdProjeto}_{p.NomeProjeto}_{parte}.docx");
+
+        /// <summary>Lê de volta um .docx salvo, num editor à parte.</summary>
+        public static DevExpress.XtraRichEdit.API.Native.Document LerDocumento(string caminho)
+        {
+            var editor = new DevExpress.XtraRichEdit.RichEditControl();
+            editor.LoadDocument(caminho, DevExpress.XtraRichEdit.DocumentFormat.OpenXml);
+            return editor.Document;
+        }
+
         /// <summary>Relê a lista de projetos da faixa de opções, como o programa faz depois de gravar uma parte.</summary>
         public static void CarregarProjetosSalvos() => Janela.CarregarProjetosSalvosEmMemoria();
 

@@ -18,17 +18,9 @@ namespace Formatter.Tests
         static T Painel<T>(string nome) => Programa.Campo<T>(Janela, nome);
         static string NovoNome(string parte) => parte + " " + Guid.NewGuid().ToString("N").Substring(0, 6);
 
-        static string Arquivo(ProjetoModel p, string pasta) =>
-            Path.Combine(SessaoUsuario.DiretorioFormatter, "DISSERTACAO_PARTES", "PRE_TEXTUAL", pasta, $"{p.IdProjeto}_{p.NomeProjeto}_{pasta}.docx");
+        static string Arquivo(ProjetoModel p, string pasta) => Programa.ArquivoParte(p, "PRE_TEXTUAL", pasta);
 
-        static string TextoDoArquivo(string caminho)
-        {
-            using (var editor = new RichEditControl())
-            {
-                editor.LoadDocument(caminho, DocumentFormat.OpenXml);
-                return editor.Document.Text;
-            }
-        }
+        static string TextoDoArquivo(string caminho) => Programa.LerDocumento(caminho).Text;
 
         static long Linhas(string tabela, long idProjeto)
         {

@@ -62,7 +62,7 @@ namespace Formatter.Tests
             new CapaDal().InserirCapa(new CapaModel { IdProjeto = a.IdProjeto, Universidade = "Universidade A", Titulo = "Titulo A", Cidade = "RIO DE JANEIRO", Estado = "RJ", Mes = "Março", Ano = "2024" });
             var documento = new DevExpress.XtraRichEdit.RichEditControl();
             documento.Document.AppendText("Aos meus pais.");
-            documento.SaveDocument(Path.Combine(SessaoUsuario.DiretorioFormatter, "DISSERTACAO_PARTES", "PRE_TEXTUAL", "DEDICATORIA", $"{a.IdProjeto}_{a.NomeProjeto}_DEDICATORIA.docx"), DevExpress.XtraRichEdit.DocumentFormat.OpenXml);
+            documento.SaveDocument(Programa.ArquivoParte(a, "PRE_TEXTUAL", "DEDICATORIA"), DevExpress.XtraRichEdit.DocumentFormat.OpenXml);
             var b = Programa.CriarESelecionarProjeto("B " + Guid.NewGuid().ToString("N").Substring(0, 6));
             new CapaDal().InserirCapa(new CapaModel { IdProjeto = b.IdProjeto, Universidade = "Universidade B", Titulo = "Titulo B", Cidade = "RIO DE JANEIRO", Estado = "RJ", Mes = "Março", Ano = "2024" });
             Programa.CarregarProjetosSalvos();
@@ -83,7 +83,7 @@ namespace Formatter.Tests
         {
             var janela = Programa.Janela;
             var projeto = Programa.CriarESelecionarProjeto("Excluir " + Guid.NewGuid().ToString("N").Substring(0, 6));
-            var arquivo = Path.Combine(SessaoUsuario.DiretorioFormatter, "DISSERTACAO_PARTES", "PRE_TEXTUAL", "DEDICATORIA", $"{projeto.IdProjeto}_{projeto.NomeProjeto}_DEDICATORIA.docx");
+            var arquivo = Programa.ArquivoParte(projeto, "PRE_TEXTUAL", "DEDICATORIA");
             janela.richEditControlDedicatoria.Document.AppendText("Aos meus pais.");
             janela.richEditControlDedicatoria.SaveDocument(arquivo, DevExpress.XtraRichEdit.DocumentFormat.OpenXml);
 

@@ -216,10 +216,9 @@ namespace Formatter.Tests
             Programa.Campo<DevExpress.XtraEditors.SimpleButton>(janela, "simpleButtonNegrito").PerformClick();
             Programa.Campo<DevExpress.XtraEditors.SimpleButton>(janela, "simpleButtonSalvar").PerformClick();
 
-            var salvo = new DevExpress.XtraRichEdit.RichEditControl();
-            salvo.LoadDocument(System.IO.Path.Combine(SessaoUsuario.DiretorioFormatter, "DISSERTACAO_PARTES", "POS_TEXTUAL", "REFERENCIA", $"{projeto.IdProjeto}_{projeto.NomeProjeto}_REFERENCIA.docx"), DevExpress.XtraRichEdit.DocumentFormat.OpenXml);
-            Assert.Equal(doc.Text, salvo.Document.Text);
-            Assert.True(Negrito(salvo.Document, "DIAS") && Negrito(salvo.Document, "O Globo") && !Negrito(salvo.Document, "Carlos"));
+            var salvo = Programa.LerDocumento(Programa.ArquivoParte(projeto, "POS_TEXTUAL", "REFERENCIA"));
+            Assert.Equal(doc.Text, salvo.Text);
+            Assert.True(Negrito(salvo, "DIAS") && Negrito(salvo, "O Globo") && !Negrito(salvo, "Carlos"));
             Assert.Equal("Alterações salvas com sucesso.", Dialogos.Mensagens.Last());
         }
     }

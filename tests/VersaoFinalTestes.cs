@@ -185,12 +185,11 @@ namespace Formatter.Tests
             });
 
             Assert.Contains("Arquivo Salvo com Sucesso.", Dialogos.Mensagens);
-            var lido = new RichEditControl();
-            lido.LoadDocument(caminho, DevExpress.XtraRichEdit.DocumentFormat.OpenXml);
-            var texto = lido.Document.Text;
+            var lido = Programa.LerDocumento(caminho);
+            var texto = lido.Text;
             var partes = new[] { "UNIVERSIDADE FEDERAL", "BANCA EXAMINADORA", "Aos meus pais.", "RESUMO", "ABSTRACT", "LISTA DE FIGURAS", "LISTA DE ABREVIATURAS E SIGLAS", "SUMÁRIO", "1\tINTRODUÇÃO", "REFERÊNCIAS BIBLIOGRÁFICAS" };
             Assert.Equal(partes, partes.Where(texto.Contains).OrderBy(p => texto.IndexOf(p)));
-            Assert.Equal(10, lido.Document.Sections.Count);
+            Assert.Equal(10, lido.Sections.Count);
         }
     }
 }
