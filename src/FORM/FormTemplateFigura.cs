@@ -33,7 +33,7 @@ namespace FormatterDevExpress.FORM
         private void simpleButtonEscolherTemplate_Click(object sender, EventArgs e)
         {
             // Only the ABAIXO radio is tested, so any other state, including neither selected,
-            // gives TITULO_FIGURA_ACIMA.
+            // gives TituloAcimaFigura.
             PosicaoTituloFigura = radioButtonTituloFiguraAbaixo.Checked ? EnumPosicaoTituloFigura.TituloAbaixoFigura : EnumPosicaoTituloFigura.TituloAcimaFigura;
             Close();
         }

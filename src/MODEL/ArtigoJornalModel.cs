@@ -145,7 +145,7 @@ namespace FormatterDevExpress.MODEL
                 sb.Append(NomeCompelemnto);
                 DebugProjetoReferencia.DebugStringBuilderReferencia(sb);
             }
-            // The NENHUM value suppresses the supplement part. The enum name is written as it
+            // The EscolhaUmTipoComplemento value suppresses the supplement part. The enum name is written as it
             // stands, followed by its number.
             if (!ManipulacaoString.StringNulaOuVazia(TipoComplemento.ToString()) && TipoComplemento !=  EnumTipoComplemento.EscolhaUmTipoComplemento)
             {
