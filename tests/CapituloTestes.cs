@@ -109,6 +109,8 @@ namespace Formatter.Tests
             Assert.Equal(("Arial", 12f, true), (titulo.FontName, titulo.FontSize.Value, titulo.Bold.Value));
             var corpo = d.Paragraphs[Indice(d, "Este trabalho")];
             Assert.Equal((ParagraphAlignment.Justify, ParagraphLineSpacing.Sesquialteral), (corpo.Alignment, corpo.LineSpacingType));
+            Assert.NotEmpty(d.Tables);
+            Assert.NotEmpty(d.Images);
             Assert.All(d.Tables.Cast<Table>(), t => Assert.Equal(TableRowAlignment.Center, t.TableAlignment));
             Assert.All(d.Images.Cast<DocumentImage>(), i => Assert.Equal(new System.Drawing.SizeF(380, 220), i.Size));
 
@@ -174,6 +176,10 @@ namespace Formatter.Tests
             var d = Programa.LerDocumento(ArquivoCapitulo(projeto));
             Assert.Equal(abaixo, Indice(d, "Figura 2: Imagem 2.") > IndiceImagem(d, 1));
             Assert.True(Indice(d, $"Fonte: {Citacao}.") > IndiceImagem(d, 1));
+            // A legenda da figura 1 fica antes do título em itálico "1.2 Dados" e sai sem itálico.
+            var legenda = d.BeginUpdateCharacters(d.Paragraphs[Indice(d, "Figura 1: Imagem 1.")].Range);
+            Assert.Equal(("Arial", 10f, false), (legenda.FontName, legenda.FontSize.Value, legenda.Italic.Value));
+            Assert.True(d.BeginUpdateCharacters(d.Paragraphs[Indice(d, "1.2 Dados")].Range).Italic.Value);
             Assert.True(Status(projeto).Single().FiguraFormatado);
         }
 

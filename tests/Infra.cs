@@ -139,7 +139,7 @@ namespace Formatter.Tests
         /// <summary>Relê a lista de projetos da faixa de opções, como o programa faz depois de gravar uma parte.</summary>
         public static void CarregarProjetosSalvos() => Janela.CarregarProjetosSalvosEmMemoria();
 
-        /// <summary>Cria um projeto pelo diálogo Novo e o seleciona na lista da faixa de opções, como o usuário.</summary>
+        /// <summary>Cria um projeto pelo diálogo Novo, como o usuário; o programa o seleciona na lista da faixa de opções.</summary>
         public static ProjetoModel CriarESelecionarProjeto(string nome)
         {
             var janela = Janela;
@@ -150,8 +150,6 @@ namespace Formatter.Tests
                 Invocar(uc.Parent, "botaoCriarProjeto_Click", null, EventArgs.Empty);
             });
             Invocar(janela, "barButtonItemNovoProjeto_ItemClick", null, null);
-            var projeto = ((List<ProjetoModel>)janela.repositoryItemLookUpEditProjeto.DataSource).Last(p => p.NomeProjeto == nome);
-            janela.barEditItemProjeto.EditValue = projeto.IdProjeto;
             Application.DoEvents();
             return SessaoUsuario.Projeto;
         }

@@ -89,6 +89,7 @@ namespace Formatter.Tests
             var projeto = Programa.CriarESelecionarProjeto(NovoNome("Capa"));
             var uc = PreencherCapa("Ana Souza");
             var cidades = (DataTable)uc.searchLookUpEditCidade.Properties.DataSource;
+            Assert.NotEmpty(cidades.Rows);
             Assert.All(cidades.Rows.Cast<DataRow>(), r => Assert.Equal("SP", r["UF_CIDADE"]));
             Clicar(uc, "botaoGerarCapa_Click");
 
@@ -106,6 +107,25 @@ namespace Formatter.Tests
             Assert.Equal("Ana Lima", uc.textBoxAutor.Text);
             Assert.Equal("SÃO PAULO", uc.searchLookUpEditCidade.Text);
             Assert.Contains("Ana Lima", Janela.richEditControlCapa.Document.Text);
+        }
+
+        [Fact]
+        public void ProjetoNovoCriadoComOutroSelecionadoRecebeACapa()
+        {
+            var beta = Programa.CriarESelecionarProjeto(NovoNome("Beta"));
+            new CapaDal().InserirCapa(new CapaModel { IdProjeto = beta.IdProjeto, Universidade = "Universidade Beta", Titulo = "Titulo Beta", Cidade = "RIO DE JANEIRO", Estado = "RJ", Mes = "Março", Ano = "2024" });
+            Reselecionar(beta);
+            var uc = Painel<UserControlCapa>("_userControlCapa");
+            Assert.Equal("Universidade Beta", uc.textBoxUniversidade.Text);
+
+            var gama = Programa.CriarESelecionarProjeto(NovoNome("Gama"));
+            Assert.Equal(gama.IdProjeto, Janela.barEditItemProjeto.EditValue);
+            Assert.Equal("", uc.textBoxUniversidade.Text);
+            GerarCapa();
+
+            Assert.Equal((1, 1), (Linhas("CAPA", beta.IdProjeto), Linhas("CAPA", gama.IdProjeto)));
+            Assert.True(File.Exists(Arquivo(gama, "CAPA")));
+            Assert.False(File.Exists(Arquivo(beta, "CAPA")));
         }
 
         [Fact]

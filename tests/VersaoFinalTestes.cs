@@ -174,14 +174,13 @@ namespace Formatter.Tests
         public void SalvarVersaoFinalGravaDocxComTodasAsPartes()
         {
             var projeto = ProjetoComPartes();
-            var caminho = Path.Combine(Path.GetTempPath(), $"versao_final_{projeto.IdProjeto}.docx");
+            var caminho = Path.Combine(ReferenciaTestes.Pasta, $"versao_final_{projeto.IdProjeto}.docx");
             File.Delete(caminho);
             GerarTrabalho((f, r) =>
             {
                 GerarSumario(f);
-                // O SaveFileDialog do Mono é um formulário cujas miniaturas correm noutra linha: faz-se o que o tratador faz após o OK.
-                AjusteImagem.DefinirTamanhoImagem(r);
-                FormatterDevExpress.MODEL.GERAR_ARQUIVO.GerarArquivo.GerarArquivoFinal(r, caminho);
+                Dialogos.AoAbrirArquivo(Programa.Campo<SaveFileDialog>(f, "saveFileDialogSalvarTrabalho"), caminho);
+                Programa.Campo<ToolStripMenuItem>(f, "salvarToolStripMenuItem").PerformClick();
             });
 
             Assert.Contains("Arquivo Salvo com Sucesso.", Dialogos.Mensagens);

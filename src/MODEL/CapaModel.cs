@@ -72,23 +72,23 @@ namespace FormatterDevExpress.MODEL
 
             // Paragraph 4 (title) is 14 pt and the rest are 12 pt. All are Arial and neither bold
             // nor italic.
-            FormatacaoTexto.DefinirPropriedadesCaracteres(RichEditControlCapa, indiceParagrafo: 0, nomeFonte: "Arial", tamanhoFonte: 12, negrito: false, eItalico: false);
-            FormatacaoTexto.DefinirPropriedadesCaracteres(RichEditControlCapa, indiceParagrafo: 1, nomeFonte: "Arial", tamanhoFonte: 12, negrito: false, eItalico: false);
-            FormatacaoTexto.DefinirPropriedadesCaracteres(RichEditControlCapa, indiceParagrafo: 2, nomeFonte: "Arial", tamanhoFonte: 12, negrito: false, eItalico: false);
-            FormatacaoTexto.DefinirPropriedadesCaracteres(RichEditControlCapa, indiceParagrafo: 3, nomeFonte: "Arial", tamanhoFonte: 12, negrito: false, eItalico: false);
-            FormatacaoTexto.DefinirPropriedadesCaracteres(RichEditControlCapa, indiceParagrafo: 4, nomeFonte: "Arial", tamanhoFonte: 14, negrito: false, eItalico: false);
-            FormatacaoTexto.DefinirPropriedadesCaracteres(RichEditControlCapa, indiceParagrafo: 5, nomeFonte: "Arial", tamanhoFonte: 12, negrito: false, eItalico: false);
-            FormatacaoTexto.DefinirPropriedadesCaracteres(RichEditControlCapa, indiceParagrafo: 6, nomeFonte: "Arial", tamanhoFonte: 12, negrito: false, eItalico: false);
+            FormatacaoTexto.DefinirPropriedadesCaracteres(RichEditControlCapa, paragraphAtual: 0, nomeFonte: "Arial", tamanhoFonte: 12, eNegrito: false, eItalico: false);
+            FormatacaoTexto.DefinirPropriedadesCaracteres(RichEditControlCapa, paragraphAtual: 1, nomeFonte: "Arial", tamanhoFonte: 12, eNegrito: false, eItalico: false);
+            FormatacaoTexto.DefinirPropriedadesCaracteres(RichEditControlCapa, paragraphAtual: 2, nomeFonte: "Arial", tamanhoFonte: 12, eNegrito: false, eItalico: false);
+            FormatacaoTexto.DefinirPropriedadesCaracteres(RichEditControlCapa, paragraphAtual: 3, nomeFonte: "Arial", tamanhoFonte: 12, eNegrito: false, eItalico: false);
+            FormatacaoTexto.DefinirPropriedadesCaracteres(RichEditControlCapa, paragraphAtual: 4, nomeFonte: "Arial", tamanhoFonte: 14, eNegrito: false, eItalico: false);
+            FormatacaoTexto.DefinirPropriedadesCaracteres(RichEditControlCapa, paragraphAtual: 5, nomeFonte: "Arial", tamanhoFonte: 12, eNegrito: false, eItalico: false);
+            FormatacaoTexto.DefinirPropriedadesCaracteres(RichEditControlCapa, paragraphAtual: 6, nomeFonte: "Arial", tamanhoFonte: 12, eNegrito: false, eItalico: false);
 
             // Every line is centred. Only author (3), title (4) and city/state (5) get space
             // before, which pushes them down the page.
-            FormatacaoTexto.DefinirPropriedadesParagrafo(RichEditControlCapa, indiceParagrafo: 0, paragraphAlignment: ParagraphAlignment.Center, spacingBefore: 000, spacingAfter: 000, firstLineIndent: 000, rightIdent: 000, firstLineIdent: false, eKeepLinesToget: false);
-            FormatacaoTexto.DefinirPropriedadesParagrafo(RichEditControlCapa, indiceParagrafo: 1, paragraphAlignment: ParagraphAlignment.Center, spacingBefore: 000, spacingAfter: 000, firstLineIndent: 000, rightIdent: 000, firstLineIdent: false, eKeepLinesToget: false);
-            FormatacaoTexto.DefinirPropriedadesParagrafo(RichEditControlCapa, indiceParagrafo: 2, paragraphAlignment: ParagraphAlignment.Center, spacingBefore: 000, spacingAfter: 000, firstLineIndent: 000, rightIdent: 000, firstLineIdent: false, eKeepLinesToget: false);
-            FormatacaoTexto.DefinirPropriedadesParagrafo(RichEditControlCapa, indiceParagrafo: 3, paragraphAlignment: ParagraphAlignment.Center, spacingBefore: 140, spacingAfter: 000, firstLineIndent: 000, rightIdent: 000, firstLineIdent: false, eKeepLinesToget: false);
-            FormatacaoTexto.DefinirPropriedadesParagrafo(RichEditControlCapa, indiceParagrafo: 4, paragraphAlignment: ParagraphAlignment.Center, spacingBefore: 080, spacingAfter: 000, firstLineIndent: 000, rightIdent: 000, firstLineIdent: false, eKeepLinesToget: false);
-            FormatacaoTexto.DefinirPropriedadesParagrafo(RichEditControlCapa, indiceParagrafo: 5, paragraphAlignment: ParagraphAlignment.Center, spacingBefore: 320, spacingAfter: 000, firstLineIndent: 000, rightIdent: 000, firstLineIdent: false, eKeepLinesToget: false);
-            FormatacaoTexto.DefinirPropriedadesParagrafo(RichEditControlCapa, indiceParagrafo: 6, paragraphAlignment: ParagraphAlignment.Center, spacingBefore: 000, spacingAfter: 000, firstLineIndent: 000, rightIdent: 000, firstLineIdent: false, eKeepLinesToget: false);
+            FormatacaoTexto.DefinirPropriedadesParagrafo(RichEditControlCapa, paragraphAtual: 0, paragraphAlignment: ParagraphAlignment.Center, spacingBefore: 000, spacingAfter: 000, firstLineIndent: 000, rightIdent: 000, eIndentFirstLe: false, eKeepLinesToget: false);
+            FormatacaoTexto.DefinirPropriedadesParagrafo(RichEditControlCapa, paragraphAtual: 1, paragraphAlignment: ParagraphAlignment.Center, spacingBefore: 000, spacingAfter: 000, firstLineIndent: 000, rightIdent: 000, eIndentFirstLe: false, eKeepLinesToget: false);
+            FormatacaoTexto.DefinirPropriedadesParagrafo(RichEditControlCapa, paragraphAtual: 2, paragraphAlignment: ParagraphAlignment.Center, spacingBefore: 000, spacingAfter: 000, firstLineIndent: 000, rightIdent: 000, eIndentFirstLe: false, eKeepLinesToget: false);
+            FormatacaoTexto.DefinirPropriedadesParagrafo(RichEditControlCapa, paragraphAtual: 3, paragraphAlignment: ParagraphAlignment.Center, spacingBefore: 140, spacingAfter: 000, firstLineIndent: 000, rightIdent: 000, eIndentFirstLe: false, eKeepLinesToget: false);
+            FormatacaoTexto.DefinirPropriedadesParagrafo(RichEditControlCapa, paragraphAtual: 4, paragraphAlignment: ParagraphAlignment.Center, spacingBefore: 080, spacingAfter: 000, firstLineIndent: 000, rightIdent: 000, eIndentFirstLe: false, eKeepLinesToget: false);
+            FormatacaoTexto.DefinirPropriedadesParagrafo(RichEditControlCapa, paragraphAtual: 5, paragraphAlignment: ParagraphAlignment.Center, spacingBefore: 320, spacingAfter: 000, firstLineIndent: 000, rightIdent: 000, eIndentFirstLe: false, eKeepLinesToget: false);
+            FormatacaoTexto.DefinirPropriedadesParagrafo(RichEditControlCapa, paragraphAtual: 6, paragraphAlignment: ParagraphAlignment.Center, spacingBefore: 000, spacingAfter: 000, firstLineIndent: 000, rightIdent: 000, eIndentFirstLe: false, eKeepLinesToget: false);
 
             RichEditControlCapa.Document.EndUpdate();
             // The file is saved only after EndUpdate, so the saved document holds the finished

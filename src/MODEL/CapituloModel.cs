@@ -62,17 +62,17 @@ namespace FormatterDevExpress.MODEL
 
                     if (semNumero.Replace(num, "").Trim() == "INTRODUCAO")
                     {
-                        FormatacaoTexto.DefinirEspacamentoLinhasParagrafo(paragrafoCapitulo, paragraphLineSpacing: ParagraphLineSpacing.Single);
+                        FormatacaoTexto.DefinirEspacamentoLinhasParagrafo(paragrafoCapitulo, spacingType: ParagraphLineSpacing.Single);
                         DefinirFormatacaoTitulo(i, indiceParagrafo);
                         // The introduction title gets 150 of space before, while every other title
                         // gets 28.
-                        FormatacaoTexto.DefinirPropriedadesParagrafo(RichEditControlCapitulos, indiceParagrafo, paragraphAlignment: ParagraphAlignment.Justify, spacingBefore: 150, spacingAfter: 0, firstLineIndent: 28, rightIdent: 0, firstLineIdent: false, eKeepLinesToget: false);
+                        FormatacaoTexto.DefinirPropriedadesParagrafo(RichEditControlCapitulos, indiceParagrafo, paragraphAlignment: ParagraphAlignment.Justify, spacingBefore: 150, spacingAfter: 0, firstLineIndent: 28, rightIdent: 0, eIndentFirstLe: false, eKeepLinesToget: false);
                     }
                     else
                     {
-                        FormatacaoTexto.DefinirEspacamentoLinhasParagrafo(paragrafoCapitulo, paragraphLineSpacing: ParagraphLineSpacing.Single);
+                        FormatacaoTexto.DefinirEspacamentoLinhasParagrafo(paragrafoCapitulo, spacingType: ParagraphLineSpacing.Single);
                         DefinirFormatacaoTitulo(i, indiceParagrafo);
-                        FormatacaoTexto.DefinirPropriedadesParagrafo(RichEditControlCapitulos, indiceParagrafo, paragraphAlignment: ParagraphAlignment.Justify, spacingBefore: 28, spacingAfter: 0, firstLineIndent: 28, rightIdent: 0, firstLineIdent: false, eKeepLinesToget: false);
+                        FormatacaoTexto.DefinirPropriedadesParagrafo(RichEditControlCapitulos, indiceParagrafo, paragraphAlignment: ParagraphAlignment.Justify, spacingBefore: 28, spacingAfter: 0, firstLineIndent: 28, rightIdent: 0, eIndentFirstLe: false, eKeepLinesToget: false);
                     }
                 }
                 else
@@ -93,9 +93,9 @@ namespace FormatterDevExpress.MODEL
                     // in the regions after the loop.
                     if (!eTabela && !eImagem)
                     {
-                        FormatacaoTexto.DefinirEspacamentoLinhasParagrafo(paragrafoCapitulo, paragraphLineSpacing: ParagraphLineSpacing.Sesquialteral);
-                        FormatacaoTexto.DefinirPropriedadesCaracteres(RichEditControlCapitulos, indiceParagrafo, nomeFonte: "Arial", tamanhoFonte: 12, negrito: false, eItalico: false);
-                        FormatacaoTexto.DefinirPropriedadesParagrafo(RichEditControlCapitulos, indiceParagrafo, paragraphAlignment: ParagraphAlignment.Justify, spacingBefore: 0, spacingAfter: 0, firstLineIndent: 0, rightIdent: 0, firstLineIdent: false, eKeepLinesToget: false);
+                        FormatacaoTexto.DefinirEspacamentoLinhasParagrafo(paragrafoCapitulo, spacingType: ParagraphLineSpacing.Sesquialteral);
+                        FormatacaoTexto.DefinirPropriedadesCaracteres(RichEditControlCapitulos, indiceParagrafo, nomeFonte: "Arial", tamanhoFonte: 12, eNegrito: false, eItalico: false);
+                        FormatacaoTexto.DefinirPropriedadesParagrafo(RichEditControlCapitulos, indiceParagrafo, paragraphAlignment: ParagraphAlignment.Justify, spacingBefore: 0, spacingAfter: 0, firstLineIndent: 0, rightIdent: 0, eIndentFirstLe: false, eKeepLinesToget: false);
                     }
                 }
             }
@@ -142,16 +142,16 @@ namespace FormatterDevExpress.MODEL
             switch (ListaParagrafosCapitulo[i].TipoTituloCapitulo)
             {
                 case EnumTipoTitulo.Primario:
-                    FormatacaoTexto.DefinirPropriedadesCaracteres(RichEditControlCapitulos, indiceParagrafo, nomeFonte: "Arial", tamanhoFonte: 12, negrito: true, eItalico: true);
+                    FormatacaoTexto.DefinirPropriedadesCaracteres(RichEditControlCapitulos, indiceParagrafo, nomeFonte: "Arial", tamanhoFonte: 12, eNegrito: true, eItalico: true);
                     break;
                 case EnumTipoTitulo.Secundario:
-                    FormatacaoTexto.DefinirPropriedadesCaracteres(RichEditControlCapitulos, indiceParagrafo, nomeFonte: "Arial", tamanhoFonte: 12, negrito: false, eItalico: true);
+                    FormatacaoTexto.DefinirPropriedadesCaracteres(RichEditControlCapitulos, indiceParagrafo, nomeFonte: "Arial", tamanhoFonte: 12, eNegrito: false, eItalico: true);
                     break;
                 case EnumTipoTitulo.Terciario:
-                    FormatacaoTexto.DefinirPropriedadesCaracteres(RichEditControlCapitulos, indiceParagrafo, nomeFonte: "Arial", tamanhoFonte: 12, negrito: true, eItalico: false);
+                    FormatacaoTexto.DefinirPropriedadesCaracteres(RichEditControlCapitulos, indiceParagrafo, nomeFonte: "Arial", tamanhoFonte: 12, eNegrito: true, eItalico: false);
                     break;
                 case EnumTipoTitulo.Quaternario:
-                    FormatacaoTexto.DefinirPropriedadesCaracteres(RichEditControlCapitulos, indiceParagrafo, nomeFonte: "Arial", tamanhoFonte: 12, negrito: false, eItalico: false);
+                    FormatacaoTexto.DefinirPropriedadesCaracteres(RichEditControlCapitulos, indiceParagrafo, nomeFonte: "Arial", tamanhoFonte: 12, eNegrito: false, eItalico: false);
                     break;
             }
         }

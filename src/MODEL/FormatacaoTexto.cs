@@ -13,14 +13,14 @@ namespace FormatterDevExpress.MODEL
         /// Sets font, size and bold over the whole paragraph range. When caixaAlta is false,
         /// AllCaps is left as it was, not cleared. Italic changes only when eItalico is given.
         /// </summary>
-        public static void DefinirPropriedadesCaracteres(DevExpress.XtraRichEdit.RichEditControl richEditControl, int indiceParagrafo, string nomeFonte, int tamanhoFonte, bool negrito, bool caixaAlta = false, bool? eItalico = null)
+        public static void DefinirPropriedadesCaracteres(DevExpress.XtraRichEdit.RichEditControl richEditControl, int paragraphAtual, string nomeFonte, int tamanhoFonte, bool eNegrito, bool? eItalico = null, bool caixaAlta = false)
         {
             DebugSistema.DebugFluxoMetodo();
-            DocumentRange documentRange = richEditControl.Document.Paragraphs[indiceParagrafo].Range;
+            DocumentRange documentRange = richEditControl.Document.Paragraphs[paragraphAtual].Range;
             CharacterProperties characterProperties = richEditControl.Document.BeginUpdateCharacters(documentRange);
             characterProperties.FontName = nomeFonte;
             characterProperties.FontSize = tamanhoFonte;
-            characterProperties.Bold = negrito;
+            characterProperties.Bold = eNegrito;
             if (caixaAlta)
             {
                 characterProperties.AllCaps = true;
@@ -34,13 +34,13 @@ namespace FormatterDevExpress.MODEL
         
         /// <summary>
         /// Sizes are in the editor's current units. The first line indent (35.45 unless
-        /// firstLineIndent is given) applies only when firstLineIdent is set. Line spacing type
+        /// firstLineIndent is given) applies only when eIndentFirstLe is set. Line spacing type
         /// changes only when espacoDe1Ponto5 is set; otherwise the existing type stays. Line
         /// spacing, left and right indent and keep-lines-together change only when given.
         /// </summary>
-        public static void DefinirPropriedadesParagrafo(DevExpress.XtraRichEdit.RichEditControl richEditControl, int indiceParagrafo, ParagraphAlignment paragraphAlignment, float spacingBefore, float? lineSpacing = null, float spacingAfter = 0, float? leftIdent = null, bool espacoDe1Ponto5 = false, bool firstLineIdent = false, float firstLineIndent = 35.45f, float? rightIdent = null, bool? eKeepLinesToget = null)
+        public static void DefinirPropriedadesParagrafo(DevExpress.XtraRichEdit.RichEditControl richEditControl, int paragraphAtual, ParagraphAlignment paragraphAlignment, float spacingBefore, float? lineSpacing = null, float spacingAfter = 0, float? leftIdent = null, bool espacoDe1Ponto5 = false, bool eIndentFirstLe = false, float firstLineIndent = 35.45f, float? rightIdent = null, bool? eKeepLinesToget = null)
         {
-            Paragraph paragraph = richEditControl.Document.Paragraphs[indiceParagrafo];
+            Paragraph paragraph = richEditControl.Document.Paragraphs[paragraphAtual];
             DebugSistema.ExibirMensagemConsole($"Texto Paragrafo = {richEditControl.Document.GetText(paragraph.Range)}");
             paragraph.Alignment = paragraphAlignment;
             paragraph.SpacingBefore = spacingBefore;
@@ -53,7 +53,7 @@ namespace FormatterDevExpress.MODEL
                 paragraph.RightIndent = rightIdent.Value;
             if (eKeepLinesToget.HasValue)
                 paragraph.KeepLinesTogether = eKeepLinesToget.Value;
-            if (firstLineIdent)
+            if (eIndentFirstLe)
             {
                 paragraph.FirstLineIndentType = ParagraphFirstLineIndent.Indented;
                 paragraph.FirstLineIndent = firstLineIndent;
@@ -64,9 +64,9 @@ namespace FormatterDevExpress.MODEL
             }
         }
 
-        public static void DefinirEspacamentoLinhasParagrafo(Paragraph paragraph, ParagraphLineSpacing paragraphLineSpacing)
+        public static void DefinirEspacamentoLinhasParagrafo(Paragraph paragraph, ParagraphLineSpacing spacingType)
         {
-            paragraph.LineSpacingType = paragraphLineSpacing;
+            paragraph.LineSpacingType = spacingType;
         }
     }
 }

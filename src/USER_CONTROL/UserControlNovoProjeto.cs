@@ -74,14 +74,15 @@ namespace FormatterDevExpress.USER_CONTROL
         }
 
         /// <summary>
-        /// The session project is replaced before the main form is refreshed, and the creation form
-        /// is closed only after that refresh.
+        /// The session project is replaced before the main form is refreshed; the new project then
+        /// becomes the lookup's selection, which loads it, and the creation form is closed last.
         /// </summary>
         private static void AtualizarSessaoUsuario(ProjetoModel projetoGravado)
         {
             SessaoUsuario.Projeto = projetoGravado;
             SessaoUsuario.CarreagarNomeProjetoNoFormFormatter();
             SessaoUsuario.FormFormatter.CarregarProjetosSalvosEmMemoria();
+            SessaoUsuario.FormFormatter.barEditItemProjeto.EditValue = projetoGravado.IdProjeto;
             SessaoUsuario.FormNovoProjeto.Close();
         }
 
