@@ -61,17 +61,18 @@ namespace FormatterDevExpress.DAL
             {
                 objcon.ConnectionString = GetStringConexaoCompleta();
                 objcon.Open();
-                // The WHERE clause filters only by ID_PROJETO, so this update overwrites PALAVRA
-                // and SIGNIFICADO on every glossary entry of the project, not on a single one.
+                // The WHERE clause filters by ID_GLOSSARIO and ID_PROJETO, so this update changes
+                // PALAVRA and SIGNIFICADO on a single glossary entry of the project.
                 var objCommand = new SQLiteCommand
                 {
                     CommandText =
                         "UPDATE GLOSSARIO SET PALAVRA = @PALAVRA, SIGNIFICADO = @SIGNIFICADO " +
-                        " WHERE ID_PROJETO = @ID_PROJETO"
+                        " WHERE ID_GLOSSARIO = @ID_GLOSSARIO AND ID_PROJETO = @ID_PROJETO"
                 };
                 objCommand.Parameters.AddWithValue("@PALAVRA", glossarioModel.Palavra);
                 objCommand.Parameters.AddWithValue("@SIGNIFICADO", glossarioModel.Significado);
                 objCommand.Parameters.AddWithValue("@ID_PROJETO", glossarioModel.IdProjeto);
+                objCommand.Parameters.AddWithValue("@ID_GLOSSARIO", glossarioModel.IdGlossario);
                 objCommand.Connection = objcon;
                 objCommand.ExecuteNonQuery();
             }
