@@ -49,8 +49,8 @@ namespace FormatterDevExpress.DAL
         }
 
         /// <summary>
-        /// The WHERE clause filters by ID_PROJETO and not by ID_SIMBOLO, so every symbol row of
-        /// that project receives the same chapter, symbol and meaning.
+        /// The WHERE clause filters by ID_SIMBOLO, so only that symbol row receives the new
+        /// chapter, symbol and meaning.
         /// </summary>
         public void AtualizarSimbolo(SimbolosModel listaSimboloModel)
         {
@@ -63,12 +63,12 @@ namespace FormatterDevExpress.DAL
                 {
                     CommandText = "UPDATE SIMBOLO SET " +
                                   "ID_CAPITULO = @ID_CAPITULO, SIMBOLO = @SIMBOLO, SIGNIFICADO = @SIGNIFICADO " +
-                                  "WHERE ID_PROJETO = @ID_PROJETO"
+                                  "WHERE ID_SIMBOLO = @ID_SIMBOLO"
                 };
                 cmd.Parameters.AddWithValue("@ID_CAPITULO", listaSimboloModel.IdCapitulo);
                 cmd.Parameters.AddWithValue("@SIMBOLO", listaSimboloModel.Simbolo);
                 cmd.Parameters.AddWithValue("@SIGNIFICADO", listaSimboloModel.Significado);
-                cmd.Parameters.AddWithValue("@ID_PROJETO", listaSimboloModel.IdProjeto);
+                cmd.Parameters.AddWithValue("@ID_SIMBOLO", listaSimboloModel.IdSimbolo);
                 cmd.Connection = conexao;
                 cmd.ExecuteNonQuery();
             }
@@ -108,7 +108,7 @@ namespace FormatterDevExpress.DAL
                     {
                         IdSimbolo = dr.Field<long>("ID_SIMBOLO"),
                         IdProjeto = dr.Field<long>("ID_PROJETO"),
-                        IdCapitulo = dr.Field<int?>("ID_CAPITULO") ?? 0,
+                        IdCapitulo = dr.Field<long?>("ID_CAPITULO") ?? 0,
                         Simbolo = dr.Field<string>("SIMBOLO"),
                         Significado = dr.Field<string>("SIGNIFICADO")
                     };
