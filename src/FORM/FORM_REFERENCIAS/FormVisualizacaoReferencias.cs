@@ -135,7 +135,7 @@ namespace FormatterDevExpress.FORM.FORM_REFERENCIAS
 
             try
             {
-                var caminhoArquivo = $"{saveFileDialogExportacao.FileName}.xls";
+                var caminhoArquivo = saveFileDialogExportacao.FileName.EndsWith(".xls", StringComparison.OrdinalIgnoreCase) ? saveFileDialogExportacao.FileName : $"{saveFileDialogExportacao.FileName}.xls";
                 gridControlReferencias.ExportToXls(caminhoArquivo);
             }
             catch (Exception ex)
