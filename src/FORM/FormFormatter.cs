@@ -326,9 +326,9 @@ namespace FormatterDevExpress.FORM
             int idProjetoSelecionado;
             // EditValue holds the IdProjeto of the chosen row, because the lookup's ValueMember is
             // "IdProjeto". A non-numeric value and a parsed 0 both become 0. For example,
-            // EditValue 3 gives 3 and "abc" gives 0. First() then needs a project with that id in
-            // the lookup's list.
-            idProjetoSelecionado = int.TryParse(barEditItemProjeto.EditValue.ToString(), out idProjetoSelecionado) &&
+            // EditValue 3 gives 3 and "abc" gives 0. FirstOrDefault() then gives null when no
+            // project with that id is in the lookup's list.
+            idProjetoSelecionado = int.TryParse(barEditItemProjeto.EditValue?.ToString(), out idProjetoSelecionado) &&
                                    idProjetoSelecionado != 0
                 ? idProjetoSelecionado
                 : 0;
@@ -336,11 +336,12 @@ namespace FormatterDevExpress.FORM
             // ConfigurarRepositoryItemLookUpEditProjeto must therefore always assign a
             // List<ProjetoModel>, or this cast throws.
             ProjetoModel projetoSelecionado = ((List<ProjetoModel>) repositoryItemLookUpEditProjeto.DataSource)
-                .Where(projeto => projeto.IdProjeto == idProjetoSelecionado).First();
+                .Where(projeto => projeto.IdProjeto == idProjetoSelecionado).FirstOrDefault();
             
             // A non-null project enables the delete button and the phase tabs. The designer starts
             // both disabled.
             VerificarAtivacaoControles(projetoSelecionado);
+            if (projetoSelecionado == null) return;
 
             // The project must be stored in the session before CarregarElementosDissertacao runs.
             // The siglas and símbolos sections read SessaoUsuario.Projeto.IdProjeto, not the
@@ -803,6 +804,7 @@ namespace FormatterDevExpress.FORM
             var range = richEditControlCapitulos.Document.Range;
             var cp = range.BeginUpdateDocument();
             var paragraphs = cp.Paragraphs.Get(range);
+            range.EndUpdateDocument(cp);
 
             var formatacaoCapitulos = new FormatacaoCapitulos();
 

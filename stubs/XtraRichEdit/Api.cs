@@ -44,6 +44,7 @@ namespace DevExpress.XtraRichEdit.API.Native
         public DocumentPosition End { get; }
         public int Length => End.O - Start.O;
         public SubDocument BeginUpdateDocument() => Start.D;
+        public void EndUpdateDocument(SubDocument d) { }
     }
 
     public class CharacterProperties
