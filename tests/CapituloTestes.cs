@@ -214,6 +214,8 @@ namespace Formatter.Tests
             var celula = tabela.Rows[0].Cells[0];
             Assert.Equal((TableBorderLineStyle.Single, TableBorderLineStyle.Single, TableBorderLineStyle.None), (celula.Borders.Top.LineStyle, celula.Borders.Bottom.LineStyle, celula.Borders.Left.LineStyle));
             Assert.Equal(TableBorderLineStyle.Single, tabela.Rows[2].Cells[1].Borders.Bottom.LineStyle);
+            // Na tabela de duas linhas, a segunda é também a última e leva a linha de baixo.
+            Assert.Equal(TableBorderLineStyle.Single, d.Tables[0].Rows[1].Cells[0].Borders.Bottom.LineStyle);
 
             // Reselecionar o projeto não oferece de novo as figuras e tabelas já formatadas.
             Programa.CriarESelecionarProjeto("Outro " + projeto.NomeProjeto);

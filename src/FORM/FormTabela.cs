@@ -270,7 +270,7 @@ namespace FormatterDevExpress.FORM
                         else if (indexLinha == linhaBordaEmbaixoTopo)
                         {
                             cell.Borders.Top.LineStyle = TableBorderLineStyle.Single;
-                            cell.Borders.Bottom.LineStyle = TableBorderLineStyle.None;
+                            cell.Borders.Bottom.LineStyle = indexLinha == linhaBordaRodape ? TableBorderLineStyle.Single : TableBorderLineStyle.None;
                             cell.Borders.Left.LineStyle = TableBorderLineStyle.None;
                             cell.Borders.Right.LineStyle = TableBorderLineStyle.None;
                         }
