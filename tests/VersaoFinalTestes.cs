@@ -29,7 +29,7 @@ namespace Formatter.Tests
             GerenciadorListas.PopularLista(new List<SiglaModel> { new SiglaModel { IdProjeto = projeto.IdProjeto, Sigla = "ABNT", Significado = "Associação Brasileira de Normas Técnicas" } });
             new ListaSiglasModel().GerarArquivoListaSiglas();
             GerenciadorListas.PopularLista(new List<ImagemModel> { new ImagemModel { IndiceFigura = 1, DescricaoFigura = "Mapa da rede", PaginaFigura = 1 } });
-            janela.richEditControlCapitulos.Document.AppendText("1. INTRODUÇÃO\nTexto da introdução.\n1.1. Objetivo\nTexto do objetivo.\n2. CONCLUSÃO\nTexto final.");
+            janela.richEditControlCapitulos.Document.AppendText("1. INTRODUÇÃO\nTexto da introdução.\n  1.1. Objetivo\nTexto do objetivo.\n2. CONCLUSÃO\nTexto final.");
             new CapituloModel().GerarArquivoCapitulos();
             projeto.ListaReferencias = new List<ReferenciaModel> { new ReferenciaModel { TextoReferenciaCompleta = "SILVA, A. Redes. Rio de Janeiro: Ed, 2020.", TextoNegrito = "Redes" } };
             Programa.Invocar(new FormGerarReferencias(), "simpleButtonGerarReferencia_Click", null, EventArgs.Empty);
@@ -163,7 +163,7 @@ namespace Formatter.Tests
             });
 
             Assert.Equal(linhas.Count, linhas.Select(l => l.ObjetoParagrafo).Distinct().Count());
-            var objetivo = linhas.Single(l => l.TextoParagrafo == "1.1. Objetivo");
+            var objetivo = linhas.Single(l => l.TextoParagrafo == "  1.1. Objetivo");
             Assert.True(objetivo.TituloSecundario && !objetivo.TituloPrimario);
             Assert.Equal((1, 10), (linhas.First().PaginaTitulo, linhas.Single(l => l.TextoParagrafo == "1. INTRODUÇÃO").PaginaTitulo));
             Assert.Equal(new[] { "1|INTRODUÇÃO|10", "1.1|Objetivo|10", "2|CONCLUSÃO|10", "|REFERÊNCIAS BIBLIOGRÁFICAS|11" }, sumario.Select(l => string.Join("|", l)));

@@ -94,7 +94,7 @@ namespace FormatterDevExpress.FORM.SUMARIO
                     {
                         // Drops the last character, taken to be the trailing dot: "2.1." becomes
                         // "2.1".
-                        indiceUltimoCaracterNumeroTitulo = paragrafoSumario.NumeroTitulo.Trim().Length - 1;
+                        indiceUltimoCaracterNumeroTitulo = paragrafoSumario.NumeroTitulo.Length - 1;
                         numeroTituloSemUltimoPonto = paragrafoSumario.NumeroTitulo;
                         numeroTituloSemUltimoPonto = numeroTituloSemUltimoPonto.Remove(indiceUltimoCaracterNumeroTitulo, 1);
 
