@@ -331,12 +331,12 @@ namespace FormatterDevExpress.FORM.VERSAO_FINAL
 					{
 						case "spinEditEspacamentoAnterior":
 							{
-								paragrafoSelecionado.SpacingBefore = float.Parse(this.spinEditEspacamentoAnterior.Text);
+								paragrafoSelecionado.SpacingBefore = float.Parse(this.spinEditEspacamentoAnterior.Text, System.Globalization.CultureInfo.InvariantCulture);
 								break;
 							}
 						case "spinEditEspacamentoPosterior":
 							{
-								paragrafoSelecionado.SpacingAfter = float.Parse(this.spinEditEspacamentoPosterior.Text);
+								paragrafoSelecionado.SpacingAfter = float.Parse(this.spinEditEspacamentoPosterior.Text, System.Globalization.CultureInfo.InvariantCulture);
 								break;
 							}
 					}
