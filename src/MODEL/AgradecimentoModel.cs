@@ -76,11 +76,10 @@ namespace FormatterDevExpress.MODEL
             /*Verifica se existe uma quebra de linha \n no Texto,se existir cria uma nova linha e aplica todas as formatações necessárias
               para o texto.
             */
-            foreach (var linha in TextoAgradecimento.Split('\n'))
+            foreach (var linha in TextoAgradecimento.Replace("\r\n", "\n").Split('\n'))
             {
                 // Empty lines are skipped, as are lines holding the two-character literal
-                // backslash-r. A line that ends in a real carriage return from "\r\n" input is
-                // kept with that character.
+                // backslash-r. Windows "\r\n" line endings are treated as plain line breaks.
                 if (!ManipulacaoString.StringNulaOuVazia(linha) && linha != "\\r")
                 {
                     DocumentRange drTextoAgradecimento = d.AppendSingleLineText(linha);

@@ -67,7 +67,7 @@ namespace FormatterDevExpress.MODEL
 
             // Each line of the text becomes its own paragraph; empty lines and the literal
             // two-character text backslash-r are skipped.
-            foreach (var item in this.TextoDedicatoria.Split('\n'))
+            foreach (var item in this.TextoDedicatoria.Replace("\r\n", "\n").Split('\n'))
             {
                 if (!item.StringNulaOuVazia() && item != "\\r")
                 {

@@ -36,7 +36,7 @@ namespace FormatterDevExpress.MODEL
             Document dEpigrafe = this.RichEditControlEpigrafe.Document;
             dEpigrafe.BeginUpdate();
 
-            string[] partesDoTextoEpigrafe = this.TextoEpigrafe.Split('\n');
+            string[] partesDoTextoEpigrafe = this.TextoEpigrafe.Replace("\r\n", "\n").Split('\n');
 
             // The index is kept so that only the very first split line gets the large top spacing,
             // even if that line is then skipped as empty.
