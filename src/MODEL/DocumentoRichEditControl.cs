@@ -89,9 +89,13 @@ namespace FormatterDevExpress.MODEL
             foreach (System.IO.FileInfo file in FilesInDB)
             {
                 // File names must start with the numeric project id and an underscore; a name
-                // without both makes Parse or the index throw.
+                // without both is skipped.
                 var partesNomeArquivoNaoFoi = file.Name.Split('_');
-                int idProjetoComparar = int.Parse(partesNomeArquivoNaoFoi[0]);
+                int idProjetoComparar;
+                if (partesNomeArquivoNaoFoi.Length < 2 || !int.TryParse(partesNomeArquivoNaoFoi[0], out idProjetoComparar))
+                {
+                    continue;
+                }
                 var restantePartesNomeArquivome = partesNomeArquivoNaoFoi[1];
 
                 if (SessaoUsuario.Projeto.IdProjeto == idProjetoComparar)
