@@ -33,7 +33,8 @@ namespace FormatterDevExpress.MODEL
             DocumentRange documentRange = richEditControl.Document.Range;
             // The range's paragraphs are taken once and indexed by the same i as the document's
             // paragraph count, so both must hold the same number of paragraphs.
-            ParagraphCollection paragraphsDocumento = (ParagraphCollection)documentRange.BeginUpdateDocument().Paragraphs.Get(documentRange);
+            SubDocument subDocumento = documentRange.BeginUpdateDocument();
+            ParagraphCollection paragraphsDocumento = (ParagraphCollection)subDocumento.Paragraphs.Get(documentRange);
             // Lists are cleared after the paragraphs are read but before filling, so each call
             // rebuilds them from scratch.
             LimparListasParagrafosInformacoes();
@@ -52,6 +53,7 @@ namespace FormatterDevExpress.MODEL
             // does not change the result.
             EncontrarTabelas(richEditControl);
             EncontrarImagens(richEditControl);
+            documentRange.EndUpdateDocument(subDocumento);
 
             foreach (InformacaoParagrafo paragrafo in ListaInformacaoParagrafo)
             {
