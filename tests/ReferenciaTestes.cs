@@ -43,7 +43,7 @@ namespace Formatter.Tests
             var projeto = Programa.CriarESelecionarProjeto("Livro " + Guid.NewGuid().ToString("N").Substring(0, 6));
             Obter(TipoReferencia.Livros, painel =>
             {
-                Gerar(painel, "textBoxAutor", "Ana Maria Souza", "textBoxTitulo", "", "textBoxLocal", "Rio de Janeiro", "textBoxEditora", "Vozes", "textBoxAno", "2010");
+                Gerar(painel, "textBoxAutor", "Ana Maria Souza ", "textBoxTitulo", "", "textBoxLocal", "Rio de Janeiro", "textBoxEditora", "Vozes", "textBoxAno", "2010");
                 Gerar(painel, "textBoxTitulo", "Metodologia", "textBoxSegundoAutor", "João Silva", "textBoxNumeroEdicao", "2", "textBoxNumPagVolFol", "150");
                 Gerar(painel);
             });
@@ -62,10 +62,10 @@ namespace Formatter.Tests
             var projeto = Programa.CriarESelecionarProjeto("Artigo " + Guid.NewGuid().ToString("N").Substring(0, 6));
             Obter(TipoReferencia.Artigos, painel =>
             {
-                Gerar(painel, "textBoxAutor", "Carlos Dias", "textBoxTitulo", "Chuvas", "textBoxSubtitulo", "balanço do verão", "textBoxTituloJornalRevista", "O Globo",
+                Gerar(painel, "textBoxAutor", "Carlos Dias ", "textBoxTitulo", "Chuvas", "textBoxSubtitulo", "balanço do verão", "textBoxTituloJornalRevista", "O Globo",
                     "textBoxLocal", "Rio de Janeiro", "textBoxMes", "3", "textBoxAno", "2020", "textBoxPaginaInicial", "5", "textBoxPagianFinal", "6");
                 ((ComboBox)painel.Controls.Find("comboBoxTipoPeriodico", true).Single()).SelectedIndex = 1;
-                Gerar(painel, "textBoxAutor", "Rita Alves", "textBoxTitulo", "Ensino", "textBoxSubtitulo", "", "textBoxTituloJornalRevista", "Nova Escola",
+                Gerar(painel, "textBoxAutor", "Rita Alves ", "textBoxTitulo", "Ensino", "textBoxSubtitulo", "", "textBoxTituloJornalRevista", "Nova Escola",
                     "textBoxLocal", "São Paulo", "textBoxNumeroVolume", "12", "textBoxMes", "5", "textBoxAno", "2018", "textBoxPaginaInicial", "10", "textBoxPagianFinal", "15");
                 Gerar(painel, "textBoxNumeroFasciculo", "4");
             });
@@ -97,7 +97,7 @@ namespace Formatter.Tests
         {
             var projeto = Programa.CriarESelecionarProjeto("Evento " + Guid.NewGuid().ToString("N").Substring(0, 6));
             Obter(TipoReferencia.Livros, painel => Gerar(painel));
-            Obter(TipoReferencia.Eventos, painel => Gerar(painel, "textBoxAutor", "Bruno Reis", "textBoxTitulo", "Redes em malha", "textBoxNomeEvento", "Simpósio de Redes",
+            Obter(TipoReferencia.Eventos, painel => Gerar(painel, "textBoxAutor", "Bruno Reis ", "textBoxTitulo", "Redes em malha", "textBoxNomeEvento", "Simpósio de Redes",
                 "textBoxNumeroEvento", "7", "textBoxAno", "2017", "textBoxLocal", "Recife", "textBoxTituloDocumento", "Anais", "textBoxPublicadoCidade", "Recife",
                 "textBoxEditora", "SBC", "textBoxAnoPublicacao", "2017", "textBoxPaginaInicial", "20", "textBoxPaginaFinal", "30"));
 

@@ -26,12 +26,12 @@ namespace FormatterDevExpress.MODEL
             // date, supplement, pages and online access.
             DebugProjetoReferencia.DebugObjetoPropriedadesValores(this);
             var referenciaArtigo = string.Empty;
-            var autor = Autor;
-            var segundoAutor = SegundoAutor;
-            var terceiroAutor = TerceiroAutor;
-            // Splitting on single spaces means a double space gives an empty token, and trailing
-            // spaces leave an empty surname. The second and third authors must not be null even
-            // when unused, because Split is called on them.
+            var autor = Autor.Trim();
+            var segundoAutor = SegundoAutor.Trim();
+            var terceiroAutor = TerceiroAutor.Trim();
+            // Names are trimmed, then split on single spaces, so a double space gives an empty
+            // token. The second and third authors must not be null even when unused, because
+            // Trim is called on them.
             var listaAutor = autor.Split(' ').ToList();
             var listaSegundoAutor = segundoAutor.Split(' ').ToList();
             var listaTerceiroAutor = terceiroAutor.Split(' ').ToList();
@@ -253,7 +253,7 @@ namespace FormatterDevExpress.MODEL
         public string GerarCitacaoArtigoJornal()
         {
             var citacaoArtigo = string.Empty;
-            // Trim here, unlike in the reference method, keeps trailing spaces from turning the
+            // Trim here, as in the reference method, keeps trailing spaces from turning the
             // surname into an empty token. Null author fields still throw.
             var autor = Autor.Trim();
             var segundoAutor = SegundoAutor.Trim();

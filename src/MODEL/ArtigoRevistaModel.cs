@@ -26,11 +26,11 @@ namespace FormatterDevExpress.MODEL
             // pages before the date.
             DebugProjetoReferencia.DebugObjetoPropriedadesValores(this);
             var referenciaArtigo = string.Empty;
-            var autor = Autor;
-            var segundoAutor = SegundoAutor;
-            var terceiroAutor = TerceiroAutor;
-            // A plain Split on ' ' with no Trim, so leading, trailing or double spaces produce
-            // empty tokens. Null second or third authors throw here.
+            var autor = Autor.Trim();
+            var segundoAutor = SegundoAutor.Trim();
+            var terceiroAutor = TerceiroAutor.Trim();
+            // Names are trimmed, then split on ' ', so only double spaces produce empty tokens.
+            // Null second or third authors throw here.
             var listaAutor = autor.Split(' ').ToList();
             var listaSegundoAutor = segundoAutor.Split(' ').ToList();
             var listaTerceiroAutor = terceiroAutor.Split(' ').ToList();

@@ -65,9 +65,9 @@ namespace FormatterDevExpress.MODEL
             // before the presence checks below; an empty string is accepted and splits into one
             // empty token.
             string retorno = string.Empty;
-            string autor1 = Autor;
-            string autor2 = SegundoAutor;
-            string autor3 = TerceiroAutor;
+            string autor1 = Autor.Trim();
+            string autor2 = SegundoAutor.Trim();
+            string autor3 = TerceiroAutor.Trim();
             // The last space-separated token is taken as the surname and the rest as given names,
             // so "Ana Maria Souza" gives "SOUZA, Ana Maria".
             var autor = autor1.Split(' ').ToList();
@@ -257,7 +257,7 @@ namespace FormatterDevExpress.MODEL
         public string GerarCitacaoEvento()
         {
             string retorno = string.Empty;
-            // Unlike the reference, the names are trimmed first, so surrounding spaces neither
+            // As in the reference, the names are trimmed first, so surrounding spaces neither
             // produce an empty surname token nor count as a present author.
             string autor1 = Autor.Trim();
             string autor2 = SegundoAutor.Trim();

@@ -46,12 +46,12 @@ namespace FormatterDevExpress.MODEL
 
             var resultado = string.Empty;
 
-            var autor = Autor;
-            var segundoAutor = SegundoAutor;
-            var terceiroAutor = TerceiroAutor;
+            var autor = Autor.Trim();
+            var segundoAutor = SegundoAutor.Trim();
+            var terceiroAutor = TerceiroAutor.Trim();
 
-            // Names are split on single spaces without trimming, so a trailing space makes the
-            // last piece empty and the surname blank.
+            // Names are trimmed and then split on single spaces, so a trailing space does not
+            // blank the surname.
             var autorDividido = autor.Split(' ').ToList();
             var segundoAutorDividido = segundoAutor.Split(' ').ToList();
             var terceiroAutorDividido = terceiroAutor.Split(' ').ToList();
@@ -254,7 +254,7 @@ namespace FormatterDevExpress.MODEL
 
         /// <summary>
         /// Builds "(SURNAME; SURNAME, year)", e.g. "(SILVA; SOUZA, 2010)". Names are trimmed here,
-        /// unlike in the reference, so trailing spaces do not blank the surname.
+        /// as in the reference, so trailing spaces do not blank the surname.
         /// </summary>
         public string GerarCitacaoLivro()
         {
