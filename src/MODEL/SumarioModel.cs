@@ -188,7 +188,7 @@ namespace FormatterDevExpress.MODEL
                     tabInfo.Leader = TabLeaderType.Dots;
                     // Position is in the document's current units; it must stay within column
                     // two's width for the leader to reach the cell's right edge.
-                    tabInfo.Position = 5000;
+                    tabInfo.Position = 379.5f;
                     tabInfoCollection.Add(tabInfo);
 
                     paragraph.EndUpdateTabs(tabInfoCollection);
