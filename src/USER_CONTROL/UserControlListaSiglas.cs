@@ -81,9 +81,9 @@ namespace FormatterDevExpress.USER_CONTROL
         public void AtualizarListaSiglas()
         {
             gridControlSiglas.DataSource = null;
-            // Binds a sorted sequence, so the grid shows "ABNT" before "USP" while ListaSiglas
-            // keeps insertion order.
-            gridControlSiglas.DataSource = ListaSiglas.OrderBy(s => s.Sigla);
+            // ListaSiglas is sorted and bound, so the grid shows "ABNT" before "USP".
+            ListaSiglas = ListaSiglas.OrderBy(s => s.Sigla).ToList();
+            gridControlSiglas.DataSource = ListaSiglas;
         }
 
         private void UserControlListaSiglas_Load(object sender, EventArgs e)
