@@ -30,14 +30,14 @@ namespace FormatterDevExpress.USER_CONTROL
                 return;
             }
 
-            // Every entry in ListaSimbolos is passed to InserirSimbolo. An empty list still shows
-            // the success message.
+            // Only entries with IdSimbolo zero, not yet stored, are passed to InserirSimbolo and
+            // take the new id. An empty list still shows the success message.
             SimbolosDal simbolosDal = new SimbolosDal();
 
             //insere os simbolos no banco de dados
-            foreach (var simbolo in ListaSimbolos)
+            foreach (var simbolo in ListaSimbolos.Where(s => s.IdSimbolo == 0))
             {
-                simbolosDal.InserirSimbolo(simbolo);
+                simbolo.IdSimbolo = simbolosDal.InserirSimbolo(simbolo);
             }
             CaixaMensagem.Informacao("Símbolos salvos com sucesso.", "Símbolos");
         }
@@ -84,6 +84,17 @@ namespace FormatterDevExpress.USER_CONTROL
                 }
 
                 errorProviderListaSimbolos.SetError(textBoxSignificado, "");
+                string simboloAtual = this.textBoxSimbolo.Text;
+                if (string.IsNullOrWhiteSpace(simboloAtual))
+                {
+                    errorProviderListaSimbolos.SetError(textBoxSimbolo, "É necessário informar um símbolo.");
+                    return;
+                }
+                if (new SimbolosDal().BuscarListaSimbolosPorProjeto(SessaoUsuario.Projeto.IdProjeto).Any(s => s.Simbolo == simboloAtual))
+                {
+                    CaixaMensagem.Informacao("O símbolo já encontra-se cadastrada para este projeto.", "Símbolo Repetido");
+                    return;
+                }
                 // IdCapitulo is fixed at zero, and the symbol is read from textBoxSimbolo as it is
                 // at this moment.
                 SimbolosModel novoSimboliModel = new SimbolosModel()
