@@ -54,6 +54,7 @@ namespace FormatterDevExpress.USER_CONTROL
             {
                 DebugSistema.GravarLogErro(ex,"botaoCriarProjeto_Click - Inserir Projeto");
                 CaixaMensagem.Erro(ex.Message, "Inserir Projeto.");
+                return;
             }
 
             ProjetoModel projetoGravado = null;
