@@ -160,7 +160,7 @@ namespace FormatterDevExpress.FORM.VERSAO_FINAL
 				InserirConteudoDocumento(documentoAnexos, ENUM.FaseDissertacao.PosTextual, ENUM.ComponenteDissertacao.ANEXO);
 			}
 
-			// The offset from step 131 still points to the same place, because every later insert
+			// The marker offset taken above still points to the same place, because every later insert
 			// is appended after it.
 			this.DocumentPositionSumario = this.DocumentoResultante.CreatePosition(posicaoMarcadorSumario);
 			DefinirNumeracaoPaginas();
