@@ -160,7 +160,7 @@ namespace FormatterDevExpress.FORM.VERSAO_FINAL
 				InserirConteudoDocumento(documentoAnexos, ENUM.FaseDissertacao.PosTextual, ENUM.ComponenteDissertacao.ANEXO);
 			}
 
-			// The offset from step 131 still points to the same place, because every later insert
+			// The marker offset taken above still points to the same place, because every later insert
 			// is appended after it.
 			this.DocumentPositionSumario = this.DocumentoResultante.CreatePosition(posicaoMarcadorSumario);
 			DefinirNumeracaoPaginas();
@@ -331,12 +331,12 @@ namespace FormatterDevExpress.FORM.VERSAO_FINAL
 					{
 						case "spinEditEspacamentoAnterior":
 							{
-								paragrafoSelecionado.SpacingBefore = float.Parse(this.spinEditEspacamentoAnterior.Text);
+								paragrafoSelecionado.SpacingBefore = float.Parse(this.spinEditEspacamentoAnterior.Text, System.Globalization.CultureInfo.InvariantCulture);
 								break;
 							}
 						case "spinEditEspacamentoPosterior":
 							{
-								paragrafoSelecionado.SpacingAfter = float.Parse(this.spinEditEspacamentoPosterior.Text);
+								paragrafoSelecionado.SpacingAfter = float.Parse(this.spinEditEspacamentoPosterior.Text, System.Globalization.CultureInfo.InvariantCulture);
 								break;
 							}
 					}
