@@ -108,7 +108,7 @@ namespace Formatter.Tests
             var titulo = d.BeginUpdateCharacters(d.Paragraphs[Indice(d, "1 INTRODUÇÃO")].Range);
             Assert.Equal(("Arial", 12f, true), (titulo.FontName, titulo.FontSize.Value, titulo.Bold.Value));
             var corpo = d.Paragraphs[Indice(d, "Este trabalho")];
-            Assert.Equal((ParagraphAlignment.Justify, ParagraphLineSpacing.Sesquialteral), (corpo.Alignment, corpo.LineSpacingType));
+            Assert.Equal((ParagraphAlignment.Justify, ParagraphLineSpacing.Sesquialteral, 35.45f, 30f), (corpo.Alignment, corpo.LineSpacingType, corpo.FirstLineIndent, corpo.SpacingAfter));
             Assert.NotEmpty(d.Tables);
             Assert.NotEmpty(d.Images);
             Assert.All(d.Tables.Cast<Table>(), t => Assert.Equal(TableRowAlignment.Center, t.TableAlignment));

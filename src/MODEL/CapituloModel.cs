@@ -95,7 +95,7 @@ namespace FormatterDevExpress.MODEL
                     {
                         FormatacaoTexto.DefinirEspacamentoLinhasParagrafo(paragrafoCapitulo, spacingType: ParagraphLineSpacing.Sesquialteral);
                         FormatacaoTexto.DefinirPropriedadesCaracteres(RichEditControlCapitulos, indiceParagrafo, nomeFonte: "Arial", tamanhoFonte: 12, eNegrito: false, eItalico: false);
-                        FormatacaoTexto.DefinirPropriedadesParagrafo(RichEditControlCapitulos, indiceParagrafo, paragraphAlignment: ParagraphAlignment.Justify, spacingBefore: 0, spacingAfter: 0, firstLineIndent: 0, rightIdent: 0, eIndentFirstLe: false, eKeepLinesToget: false);
+                        FormatacaoTexto.DefinirPropriedadesParagrafo(RichEditControlCapitulos, indiceParagrafo, paragraphAlignment: ParagraphAlignment.Justify, spacingBefore: 0, spacingAfter: eTopico ? 0 : paragrafoCapitulo.SpacingAfter, firstLineIndent: 0, rightIdent: 0, eIndentFirstLe: false, eKeepLinesToget: false);
                     }
                 }
             }

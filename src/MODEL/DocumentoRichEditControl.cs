@@ -237,8 +237,8 @@ namespace FormatterDevExpress.MODEL
 
             RichEditControl rec = null;
 
-            // Parts without a case here, such as the symbols list, leave rec null and the Document
-            // access below throws.
+            // Parts without an editor of their own, such as the symbols list, have no case here and
+            // nothing to clear.
             switch (_componente)
             {
                 case "CAPA":
@@ -284,6 +284,8 @@ namespace FormatterDevExpress.MODEL
                     rec = formFormatter.richEditControlAnexos;
                     break;
             }
+
+            if (rec == null) return;
 
             Document documento = rec.Document;
             DocumentRange drDocumento = documento.Range;
