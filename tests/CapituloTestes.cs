@@ -85,7 +85,7 @@ namespace Formatter.Tests
                 Assert.Equal(new[] { "1 INTRODUÇÃO", $"Texto vindo do {texto}." }, Editor.Document.Paragraphs.Cast<Paragraph>().Select(p => Editor.Document.GetText(p.Range)));
             }
 
-            var pdf = Path.Combine(Path.GetTempPath(), "capitulos.pdf");
+            var pdf = Path.Combine(ReferenciaTestes.Pasta, "capitulos.pdf");
             File.WriteAllText(pdf, "%PDF-1.4");
             Importar(pdf);
             Assert.Contains(Dialogos.Mensagens, m => m.StartsWith("Formato de arquivo não reconhecido.") && m.Contains("- .docx") && m.Contains("- .odt"));

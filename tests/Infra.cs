@@ -35,9 +35,10 @@ namespace Formatter.Tests
         public static void AoAbrir<T>(Action<T> acao) where T : Form => _acoes[typeof(T)] = f => acao((T)f);
 
         /// <summary>
-        /// Quando o diálogo de arquivo (Abrir ou Salvar) do Mono abrir, digita o nome e confirma. Ele abre na pasta do
-        /// arquivo: numa pasta com imagens, o diálogo do Mono trava ao fechar enquanto faz as miniaturas. O diálogo
-        /// reaproveita a sua janela de uma vez para outra, por isso é procurado aqui, e não pelo Dialogos.
+        /// Quando o diálogo de arquivo (Abrir ou Salvar) do Mono abrir, digita o nome e confirma. Da segunda vez em diante
+        /// ele abre na última pasta usada: numa pasta com imagens, o diálogo do Mono trava ao fechar enquanto faz as
+        /// miniaturas, por isso os arquivos dos testes ficam em pastas sem imagens (nunca direto na pasta temporária). O
+        /// diálogo reaproveita a sua janela de uma vez para outra, por isso é procurado aqui, e não pelo Dialogos.
         /// </summary>
         public static void AoAbrirArquivo(FileDialog dialogo, string caminho)
         {
